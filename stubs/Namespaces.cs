@@ -1,0 +1,47 @@
+// Replaces the runtime the program was generated for: namespaces that the pieces in src/ import
+// but use nothing from. An assembly has no empty namespaces, so each holds one marker type.
+
+namespace GeneXus.Application { public static class GxNamespaceMarker { } }
+namespace GeneXus.Artech.Procedures { public static class GxNamespaceMarker { } }
+namespace GeneXus.Artech.Security { public static class GxNamespaceMarker { } }
+namespace GeneXus.Cache { public static class GxNamespaceMarker { } }
+namespace GeneXus.Controls { public static class GxNamespaceMarker { } }
+namespace GeneXus.Data.ADO { public static class GxNamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO { public static class GxNamespaceMarker { } }
+namespace GeneXus.Db { public static class GxNamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HttpHandler { public static class GxNamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HttpHandler.Auxiliary { public static class GxNamespaceMarker { } }
+namespace GeneXus.Designer { public static class GxNamespaceMarker { } }
+namespace GeneXus.Drawing { public static class GxNamespaceMarker { } }
+namespace GeneXus.Encryption { public static class GxNamespaceMarker { } }
+namespace GeneXus.Events { public static class GxNamespaceMarker { } }
+namespace GeneXus.Http.Client { public static class GxNamespaceMarker { } }
+namespace GeneXus.IO { public static class GxNamespaceMarker { } }
+namespace GeneXus.Images { public static class GxNamespaceMarker { } }
+namespace GeneXus.Localization { public static class GxNamespaceMarker { } }
+namespace GeneXus.Mail { public static class GxNamespaceMarker { } }
+namespace GeneXus.Management { public static class GxNamespaceMarker { } }
+namespace GeneXus.Metadata { public static class GxNamespaceMarker { } }
+namespace GeneXus.Mime { public static class GxNamespaceMarker { } }
+namespace GeneXus.Model { public static class GxNamespaceMarker { } }
+namespace GeneXus.Preferences { public static class GxNamespaceMarker { } }
+namespace GeneXus.Printer { public static class GxNamespaceMarker { } }
+namespace GeneXus.Procedure { public static class GxNamespaceMarker { } }
+namespace GeneXus.Reorg { public static class GxNamespaceMarker { } }
+namespace GeneXus.Reports { public static class GxNamespaceMarker { } }
+namespace GeneXus.Resources { public static class GxNamespaceMarker { } }
+namespace GeneXus.Runtime { public static class GxNamespaceMarker { } }
+namespace GeneXus.Search { public static class GxNamespaceMarker { } }
+namespace GeneXus.Security { public static class GxNamespaceMarker { } }
+namespace GeneXus.Services { public static class GxNamespaceMarker { } }
+namespace GeneXus.Storage { public static class GxNamespaceMarker { } }
+namespace GeneXus.Web { public static class GxNamespaceMarker { } }
+namespace GeneXus.Web.Security { public static class GxNamespaceMarker { } }
+namespace GeneXus.WebServices { public static class GxNamespaceMarker { } }
+namespace GeneXus.WebSockets { public static class GxNamespaceMarker { } }
+namespace GeneXus.Webhook { public static class GxNamespaceMarker { } }
+namespace GeneXus.Webx { public static class GxNamespaceMarker { } }
+namespace GeneXus.XML { public static class GxNamespaceMarker { } }
+namespace GeneXus.XML.Cursors { public static class GxNamespaceMarker { } }
+namespace GeneXus.Xml { public static class GxNamespaceMarker { } }
+namespace Artech.Security { public static class GxNamespaceMarker { } }
