@@ -1,0 +1,94 @@
+// Replaces the runtime the program was generated for: the standard HTML writers (hidden fields,
+// labels, edits, page headers), written from the callers in src/.
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Programs
+{
+   public static class GxWebStd
+   {
+      static string Enc(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+
+      // Inside an ajax_sending_grid_row scope the value belongs to that row; in an Ajax entry it is
+      // recorded for the answer; on a full page it is written as a hidden input.
+      public static void gx_hidden_field(IGxContext context, string name, string value)
+      {
+         var row = context.httpAjaxContext.CurrentRow;
+         if (row != null) row.AddHidden(name, value);
+         else if (context.AjaxCallMode) context.httpAjaxContext.ajax_rsp_assign_hidden(name, value ?? "");
+         else context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");
+      }
+
+      // nContentType 0 is text/html; an empty cacheCtrl means the page must not be cached.
+      public static void set_html_headers(IGxContext context, int nContentType, string cacheCtrl, string cacheExp)
+      {
+         if (nContentType == 0) context.ResponseContentType("text/html; charset=utf-8");
+         // no-cache also sends "Pragma: no-cache" and "Expires: -1".
+         if (string.IsNullOrEmpty(StringUtil.RTrim(cacheCtrl))) context.AddHttpHeader("Cache-Control", "no-cache, no-store");
+         else context.AddHttpHeader("Cache-Control", cacheCtrl);
+         if (!string.IsNullOrEmpty(StringUtil.RTrim(cacheExp))) context.AddHttpHeader("Expires", cacheExp);
+      }
+
+      public static void gx_html_headers(IGxContext context, int nContentType, string cacheCtrl, string cacheExp, GXRadio meta, GXRadio metaequiv, string ieMode)
+      {
+         set_html_headers(context, nContentType, cacheCtrl, cacheExp);
+         context.WriteHtmlTextNl("<!DOCTYPE html>");
+         context.WriteHtmlTextNl("<html>");
+         context.WriteHtmlTextNl("<head>");
+         context.WriteHtmlTextNl("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"/>");
+         if (!string.IsNullOrEmpty(ieMode)) context.WriteHtmlTextNl("<meta http-equiv=\"X-UA-Compatible\" content=\"" + Enc(ieMode) + "\"/>");
+         for (int i = 1; meta != null && i <= meta.ItemCount; i++)
+            context.WriteHtmlTextNl("<meta name=\"" + Enc(meta.getItemValue(i)) + "\" content=\"" + Enc(meta.getItemText(i)) + "\"/>");
+         for (int i = 1; metaequiv != null && i <= metaequiv.ItemCount; i++)
+            context.WriteHtmlTextNl("<meta http-equiv=\"" + Enc(metaequiv.getItemValue(i)) + "\" content=\"" + Enc(metaequiv.getItemText(i)) + "\"/>");
+      }
+
+      // A text block: a span with the caption (format 0 text, 1 raw HTML), optionally a link.
+      public static void gx_label_ctrl(IGxContext context, string internalName, string caption, string linkURL, string linkTarget, string jsonclick, string eventName, string style, string cls, int jsCode, string tags, int visible, int enabled, int format, string callerPgm)
+      {
+         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
+         var sb = new StringBuilder("<span id=\"").Append(Enc(internalName)).Append("\" class=\"").Append(Enc(cls)).Append('"');
+         if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st)).Append('"');
+         if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
+         sb.Append('>');
+         string text = format == 1 ? caption ?? "" : HttpUtility.HtmlEncode(caption ?? "");
+         if (!string.IsNullOrEmpty(StringUtil.RTrim(linkURL)))
+            text = "<a href=\"" + Enc(linkURL) + "\"" + (string.IsNullOrEmpty(linkTarget) ? "" : " target=\"" + Enc(linkTarget) + "\"") + ">" + text + "</a>";
+         context.WriteHtmlText(sb.Append(text).Append("</span>").ToString());
+      }
+
+      // Enabled: a text input named ctrlName holding value. Disabled: a read-only span with the
+      // formatted text, and (sendHidden) a hidden input so the value is still posted.
+      public static void gx_single_line_edit(IGxContext context, string ctrlName, string value, string fmtValue, string tags, string eventName, string linkURL, string linkTarget, string tooltip, string placeholder, string jsonclick, int jsCode, string cls, string style, string roClass, int visible, int enabled, int rtEnabled, string type, string step, int width, string widthUnit, int height, string heightUnit, int length, int isPassword, int format, int parentId, int hasTheme, int autoComplete, bool sendHidden, string domainType, string align, string callerPgm)
+      {
+         var st = new StringBuilder(style ?? "");
+         if (visible == 0) st.Append(";display:none");
+         if (!string.IsNullOrEmpty(align)) st.Append(";text-align:").Append(align);
+         if (widthUnit == "px" && width > 0) st.Append(";width:").Append(width).Append("px");
+         string css = st.ToString().TrimStart(';');
+         if (enabled != 0)
+         {
+            var sb = new StringBuilder("<input type=\"").Append(isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : Enc(type)))
+               .Append("\" id=\"").Append(Enc(ctrlName)).Append("\" name=\"").Append(Enc(ctrlName)).Append("\" value=\"").Append(Enc(value)).Append('"');
+            if (widthUnit == "chr" && width > 0) sb.Append(" size=\"").Append(width).Append('"');
+            if (length > 0) sb.Append(" maxlength=\"").Append(length).Append('"');
+            sb.Append(" class=\"").Append(Enc(cls)).Append('"');
+            if (css.Length > 0) sb.Append(" style=\"").Append(Enc(css)).Append('"');
+            if (!string.IsNullOrEmpty(tooltip)) sb.Append(" title=\"").Append(Enc(tooltip)).Append('"');
+            if (!string.IsNullOrEmpty(placeholder)) sb.Append(" placeholder=\"").Append(Enc(placeholder)).Append('"');
+            if (autoComplete == 0) sb.Append(" autocomplete=\"off\"");
+            if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
+            context.WriteHtmlText(sb.Append("/>").ToString());
+         }
+         else
+         {
+            string c = string.IsNullOrEmpty(roClass) ? "Readonly" + (cls ?? "") : roClass;
+            context.WriteHtmlText("<span id=\"span_" + Enc(ctrlName) + "\" class=\"" + Enc(c) + "\"" + (css.Length > 0 ? " style=\"" + Enc(css) + "\"" : "") + ">" + HttpUtility.HtmlEncode(fmtValue ?? "") + "</span>");
+            if (sendHidden) gx_hidden_field(context, ctrlName, value);
+         }
+      }
+   }
+}
