@@ -329,5 +329,143 @@ namespace GeneXus.Programs
 			nRcdDeleted_10 = 0;
 			/* End function ProcessNestedLevel0110 */
 		}
+
+		protected void ProcessNestedLevel012( )
+		{
+			nGXsfl_126_idx = 0;
+			while ( nGXsfl_126_idx < nRC_Gridfacturaelectronica_bc_emitelefonos )
+			{
+				ReadRow012( ) ;
+				if ( ( nRcdExists_2 != 0 ) || ( nIsMod_2 != 0 ) )
+				{
+					standaloneNotModal012( ) ;
+					GetKey012( ) ;
+					if ( ( nRcdExists_2 == 0 ) && ( nRcdDeleted_2 == 0 ) )
+					{
+						Gx_mode = "INS";
+						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+						Insert012( ) ;
+					}
+					else
+					{
+						if ( RcdFound2 != 0 )
+						{
+							if ( ( nRcdDeleted_2 != 0 ) && ( nRcdExists_2 != 0 ) )
+							{
+								Gx_mode = "DLT";
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+								Delete012( ) ;
+							}
+							else
+							{
+								if ( ( nIsMod_2 != 0 ) && ( nRcdExists_2 != 0 ) )
+								{
+									Gx_mode = "UPD";
+									context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+									Update012( ) ;
+								}
+							}
+						}
+						else
+						{
+							if ( nRcdDeleted_2 == 0 )
+							{
+								/* Error */
+								GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "FEEMITELEFONO");
+								AnyError = 1;
+								GX_FocusControl = edtFEEMITelefono_Internalname;
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+							}
+						}
+					}
+				}
+				ChangePostValue( edtFEEMITelefono_Internalname, StringUtil.RTrim( A18FEEMITelefono)) ;
+				ChangePostValue( "ZT_Z18FEEMITelefono_"+sGXsfl_126_idx, StringUtil.RTrim( Z18FEEMITelefono)) ;
+				ChangePostValue( "nRcdDeleted_2_"+sGXsfl_126_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_2), 4, 0, ",", "")) ) ;
+				ChangePostValue( "nRcdExists_2_"+sGXsfl_126_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_2), 4, 0, ",", "")) ) ;
+				ChangePostValue( "nIsMod_2_"+sGXsfl_126_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_2), 4, 0, ",", "")) ) ;
+				if ( nIsMod_2 != 0 )
+				{
+					ChangePostValue( "FEEMITELEFONO_"+sGXsfl_126_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFEEMITelefono_Enabled), 5, 0, ".", ""))) ;
+				}
+			}
+			InitAll012( ) ;
+			nRcdExists_2 = 0;
+			nIsMod_2 = 0;
+			nRcdDeleted_2 = 0;
+			/* End function ProcessNestedLevel012 */
+		}
+
+		protected void ProcessNestedLevel0122( )
+		{
+			nGXsfl_299_idx = 0;
+			while ( nGXsfl_299_idx < nRC_Gridfacturaelectronica_bc_totretencperceps )
+			{
+				ReadRow0122( ) ;
+				if ( ( nRcdExists_22 != 0 ) || ( nIsMod_22 != 0 ) )
+				{
+					standaloneNotModal0122( ) ;
+					GetKey0122( ) ;
+					if ( ( nRcdExists_22 == 0 ) && ( nRcdDeleted_22 == 0 ) )
+					{
+						Gx_mode = "INS";
+						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+						Insert0122( ) ;
+					}
+					else
+					{
+						if ( RcdFound22 != 0 )
+						{
+							if ( ( nRcdDeleted_22 != 0 ) && ( nRcdExists_22 != 0 ) )
+							{
+								Gx_mode = "DLT";
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+								Delete0122( ) ;
+							}
+							else
+							{
+								if ( ( nIsMod_22 != 0 ) && ( nRcdExists_22 != 0 ) )
+								{
+									Gx_mode = "UPD";
+									context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+									Update0122( ) ;
+								}
+							}
+						}
+						else
+						{
+							if ( nRcdDeleted_22 == 0 )
+							{
+								/* Error */
+								GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "TOTRETENCPERCEPSID");
+								AnyError = 1;
+								GX_FocusControl = edtTOTRetencPercepsId_Internalname;
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+							}
+						}
+					}
+				}
+				ChangePostValue( edtTOTRetencPercepsId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A164TOTRetencPercepsId), 4, 0, ",", "")) ) ;
+				ChangePostValue( edtTOTCodRet_Internalname, StringUtil.RTrim( A52TOTCodRet)) ;
+				ChangePostValue( edtTOTValRetPerc_Internalname, StringUtil.LTrim( StringUtil.NToC( A53TOTValRetPerc, 17, 2, ",", "")) ) ;
+				ChangePostValue( "ZT_Z164TOTRetencPercepsId_"+sGXsfl_299_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z164TOTRetencPercepsId), 4, 0, ",", "")) ) ;
+				ChangePostValue( "ZT_Z52TOTCodRet_"+sGXsfl_299_idx, StringUtil.RTrim( Z52TOTCodRet)) ;
+				ChangePostValue( "ZT_Z53TOTValRetPerc_"+sGXsfl_299_idx, StringUtil.LTrim( StringUtil.NToC( Z53TOTValRetPerc, 17, 2, ",", "")) ) ;
+				ChangePostValue( "nRcdDeleted_22_"+sGXsfl_299_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_22), 4, 0, ",", "")) ) ;
+				ChangePostValue( "nRcdExists_22_"+sGXsfl_299_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_22), 4, 0, ",", "")) ) ;
+				ChangePostValue( "nIsMod_22_"+sGXsfl_299_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_22), 4, 0, ",", "")) ) ;
+				if ( nIsMod_22 != 0 )
+				{
+					ChangePostValue( "TOTRETENCPERCEPSID_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTOTRetencPercepsId_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "TOTCODRET_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTOTCodRet_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "TOTVALRETPERC_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTOTValRetPerc_Enabled), 5, 0, ".", ""))) ;
+				}
+			}
+			InitAll0122( ) ;
+			nRcdExists_22 = 0;
+			nIsMod_22 = 0;
+			nRcdDeleted_22 = 0;
+			/* End function ProcessNestedLevel0122 */
+		}
 	}
 }

@@ -201,6 +201,250 @@ namespace GeneXus.Programs {
 			nIsMod_12 = 0;
 			nRcdDeleted_12 = 0;
 		}
+		protected void CheckOptimisticConcurrency011( )
+		{
+			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+			{
+				/* Using cursor T000132 */
+				pr_default.execute(30, new object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+				if ( (pr_default.getStatus(30) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FE"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+				}
+				// FEXMLFirmadoSinSobre is left out: it has no saved Z value.
+				else if ( (pr_default.getStatus(30) == 101) || ( Z4FEIDDocTipoCFE != T000132_A4FEIDDocTipoCFE[0] ) || ( StringUtil.StrCmp(Z5FEIDDocSerie, T000132_A5FEIDDocSerie[0]) != 0 ) || ( Z6FEIDDocNro != T000132_A6FEIDDocNro[0] ) || ( Z7FEIDDocFchEmis != T000132_A7FEIDDocFchEmis[0] ) || ( Z8FEIDDocTipoTraslado != T000132_A8FEIDDocTipoTraslado[0] ) || ( Z9FEIDDocPeriodoDesde != T000132_A9FEIDDocPeriodoDesde[0] ) || ( Z10FEIDDocPeriodoHasta != T000132_A10FEIDDocPeriodoHasta[0] ) || ( Z11FEIDDocMntBruto != T000132_A11FEIDDocMntBruto[0] ) || ( Z12FEIDDocFmaPago != T000132_A12FEIDDocFmaPago[0] ) || ( Z13FEIDDocFchVenc != T000132_A13FEIDDocFchVenc[0] ) || ( Z14FEEMIRUCEmisor != T000132_A14FEEMIRUCEmisor[0] ) || ( StringUtil.StrCmp(Z15FEEMIRznSoc, T000132_A15FEEMIRznSoc[0]) != 0 ) || ( StringUtil.StrCmp(Z16FEEMINomComercial, T000132_A16FEEMINomComercial[0]) != 0 ) || ( StringUtil.StrCmp(Z17FEEMIGiroEmis, T000132_A17FEEMIGiroEmis[0]) != 0 ) || ( StringUtil.StrCmp(Z19FEEMICorreoEmisor, T000132_A19FEEMICorreoEmisor[0]) != 0 ) || ( StringUtil.StrCmp(Z20FEEMIEmiSucursal, T000132_A20FEEMIEmiSucursal[0]) != 0 ) || ( Z21FEEMICdgDGISucur != T000132_A21FEEMICdgDGISucur[0] ) || ( StringUtil.StrCmp(Z22FEEMIDomFiscal, T000132_A22FEEMIDomFiscal[0]) != 0 ) || ( StringUtil.StrCmp(Z23FEEMICiudad, T000132_A23FEEMICiudad[0]) != 0 ) || ( StringUtil.StrCmp(Z24FEEMIDepartamento, T000132_A24FEEMIDepartamento[0]) != 0 ) || ( Z25FERECTipoDocRecep != T000132_A25FERECTipoDocRecep[0] ) || ( StringUtil.StrCmp(Z26FERECCodPaisRecep, T000132_A26FERECCodPaisRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z27FERECDocRecep, T000132_A27FERECDocRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z28FERECRznSocRecep, T000132_A28FERECRznSocRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z29FERECDirRecep, T000132_A29FERECDirRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z30FERECCiudadRecep, T000132_A30FERECCiudadRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z31FERECDeptoRecep, T000132_A31FERECDeptoRecep[0]) != 0 ) || ( Z32FERECCP != T000132_A32FERECCP[0] ) || ( StringUtil.StrCmp(Z33FERECInfoAdicional, T000132_A33FERECInfoAdicional[0]) != 0 ) || ( StringUtil.StrCmp(Z34FETOTTpoMoneda, T000132_A34FETOTTpoMoneda[0]) != 0 ) || ( Z35FETOTTpoCambio != T000132_A35FETOTTpoCambio[0] ) || ( Z36FETOTMntNoGrv != T000132_A36FETOTMntNoGrv[0] ) || ( Z37FETOTMntExpoyAsim != T000132_A37FETOTMntExpoyAsim[0] ) || ( Z38FETOTMntImpuestoPerc != T000132_A38FETOTMntImpuestoPerc[0] ) || ( Z39FETOTMntIVaenSusp != T000132_A39FETOTMntIVaenSusp[0] ) || ( Z40FETOTMntNetoIvaTasaMin != T000132_A40FETOTMntNetoIvaTasaMin[0] ) || ( Z41FETOTMntNetoIVATasaBasica != T000132_A41FETOTMntNetoIVATasaBasica[0] ) || ( Z42FETOTMntNetoIVAOtra != T000132_A42FETOTMntNetoIVAOtra[0] ) || ( Z43FETOTIVATasaMin != T000132_A43FETOTIVATasaMin[0] ) || ( Z44FETOTIVATasaBasica != T000132_A44FETOTIVATasaBasica[0] ) || ( Z45FETOTMntIVATasaMin != T000132_A45FETOTMntIVATasaMin[0] ) || ( Z46FETOTMntIVATasaBasica != T000132_A46FETOTMntIVATasaBasica[0] ) || ( Z47FETOTMntIVAOtra != T000132_A47FETOTMntIVAOtra[0] ) || ( Z48FETOTMntTotal != T000132_A48FETOTMntTotal[0] ) || ( Z49FETOTMntTotRetenido != T000132_A49FETOTMntTotRetenido[0] ) || ( Z50FETOTCantLinDet != T000132_A50FETOTCantLinDet[0] ) || ( Z51SucursalId != T000132_A51SucursalId[0] ) || ( Z54FETOTMontoNF != T000132_A54FETOTMontoNF[0] ) || ( Z55FETOTMntPagar != T000132_A55FETOTMntPagar[0] ) || ( Z102FECabTmstFirma != T000132_A102FECabTmstFirma[0] ) || ( StringUtil.StrCmp(Z103FECabEstadoFactura, T000132_A103FECabEstadoFactura[0]) != 0 ) || ( Z104FECabFechaResumen != T000132_A104FECabFechaResumen[0] ) || ( Z105FECAEDnro != T000132_A105FECAEDnro[0] ) || ( Z106FECAEHnro != T000132_A106FECAEHnro[0] ) || ( Z107FECAENA != T000132_A107FECAENA[0] ) || ( Z108FECAEFA != T000132_A108FECAEFA[0] ) || ( Z109FECAEFVD != T000132_A109FECAEFVD[0] ) || ( StringUtil.StrCmp(Z154FEError, T000132_A154FEError[0]) != 0 ) || ( StringUtil.StrCmp(Z155FELINKQR, T000132_A155FELINKQR[0]) != 0 ) || ( Z157SobreId != T000132_A157SobreId[0] ) || ( StringUtil.StrCmp(Z179FEAdenda, T000132_A179FEAdenda[0]) != 0 ) || ( StringUtil.StrCmp(Z180FECorreoReceptor, T000132_A180FECorreoReceptor[0]) != 0 ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FE"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+				}
+			}
+		}
+		protected void Insert011( )
+		{
+			BeforeValidate011( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable011( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM011( 0) ;
+				CheckOptimisticConcurrency011( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm011( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert011( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000133 */
+							pr_default.execute(31, new object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, n4FEIDDocTipoCFE, A4FEIDDocTipoCFE, n5FEIDDocSerie, A5FEIDDocSerie, n6FEIDDocNro, A6FEIDDocNro, n7FEIDDocFchEmis, A7FEIDDocFchEmis, n8FEIDDocTipoTraslado, A8FEIDDocTipoTraslado, n9FEIDDocPeriodoDesde, A9FEIDDocPeriodoDesde, n10FEIDDocPeriodoHasta, A10FEIDDocPeriodoHasta, n11FEIDDocMntBruto, A11FEIDDocMntBruto, n12FEIDDocFmaPago, A12FEIDDocFmaPago, n13FEIDDocFchVenc, A13FEIDDocFchVenc, n14FEEMIRUCEmisor, A14FEEMIRUCEmisor, n15FEEMIRznSoc, A15FEEMIRznSoc, n16FEEMINomComercial, A16FEEMINomComercial, n17FEEMIGiroEmis, A17FEEMIGiroEmis, n19FEEMICorreoEmisor, A19FEEMICorreoEmisor, n20FEEMIEmiSucursal, A20FEEMIEmiSucursal, n21FEEMICdgDGISucur, A21FEEMICdgDGISucur, n22FEEMIDomFiscal, A22FEEMIDomFiscal, n23FEEMICiudad, A23FEEMICiudad, n24FEEMIDepartamento, A24FEEMIDepartamento, n25FERECTipoDocRecep, A25FERECTipoDocRecep, n26FERECCodPaisRecep, A26FERECCodPaisRecep, n27FERECDocRecep, A27FERECDocRecep, n28FERECRznSocRecep, A28FERECRznSocRecep, n29FERECDirRecep, A29FERECDirRecep, n30FERECCiudadRecep, A30FERECCiudadRecep, n31FERECDeptoRecep, A31FERECDeptoRecep, n32FERECCP, A32FERECCP, n33FERECInfoAdicional, A33FERECInfoAdicional, n34FETOTTpoMoneda, A34FETOTTpoMoneda, n35FETOTTpoCambio, A35FETOTTpoCambio, n36FETOTMntNoGrv, A36FETOTMntNoGrv, n37FETOTMntExpoyAsim, A37FETOTMntExpoyAsim, n38FETOTMntImpuestoPerc, A38FETOTMntImpuestoPerc, n39FETOTMntIVaenSusp, A39FETOTMntIVaenSusp, n40FETOTMntNetoIvaTasaMin, A40FETOTMntNetoIvaTasaMin, n41FETOTMntNetoIVATasaBasica, A41FETOTMntNetoIVATasaBasica, n42FETOTMntNetoIVAOtra, A42FETOTMntNetoIVAOtra, n43FETOTIVATasaMin, A43FETOTIVATasaMin, n44FETOTIVATasaBasica, A44FETOTIVATasaBasica, n45FETOTMntIVATasaMin, A45FETOTMntIVATasaMin, n46FETOTMntIVATasaBasica, A46FETOTMntIVATasaBasica, n47FETOTMntIVAOtra, A47FETOTMntIVAOtra, n48FETOTMntTotal, A48FETOTMntTotal, n49FETOTMntTotRetenido, A49FETOTMntTotRetenido, n50FETOTCantLinDet, A50FETOTCantLinDet, n51SucursalId, A51SucursalId, n54FETOTMontoNF, A54FETOTMontoNF, n55FETOTMntPagar, A55FETOTMntPagar, n102FECabTmstFirma, A102FECabTmstFirma, n103FECabEstadoFactura, A103FECabEstadoFactura, n104FECabFechaResumen, A104FECabFechaResumen, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n107FECAENA, A107FECAENA, n108FECAEFA, A108FECAEFA, n109FECAEFVD, A109FECAEFVD, n154FEError, A154FEError, n155FELINKQR, A155FELINKQR, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n157SobreId, A157SobreId, n179FEAdenda, A179FEAdenda, n180FECorreoReceptor, A180FECorreoReceptor});
+							pr_default.close(31);
+							dsDefault.SmartCacheProvider.SetUpdated("FE");
+							if ( (pr_default.getStatus(31) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+							if ( AnyError == 0 )
+							{
+								ProcessLevel011( ) ;
+								if ( AnyError == 0 )
+								{
+									GX_msglist.addItem(context.GetMessage( "GXM_sucadded", ""), 0, "");
+									ResetCaption010( ) ;
+								}
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load011( ) ;
+				}
+				EndLevel011( ) ;
+			}
+			CloseExtendedTableCursors011( ) ;
+		}
+		protected void Update011( )
+		{
+			BeforeValidate011( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable011( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency011( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm011( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate011( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000134 */
+							pr_default.execute(32, new object[] {n4FEIDDocTipoCFE, A4FEIDDocTipoCFE, n5FEIDDocSerie, A5FEIDDocSerie, n6FEIDDocNro, A6FEIDDocNro, n7FEIDDocFchEmis, A7FEIDDocFchEmis, n8FEIDDocTipoTraslado, A8FEIDDocTipoTraslado, n9FEIDDocPeriodoDesde, A9FEIDDocPeriodoDesde, n10FEIDDocPeriodoHasta, A10FEIDDocPeriodoHasta, n11FEIDDocMntBruto, A11FEIDDocMntBruto, n12FEIDDocFmaPago, A12FEIDDocFmaPago, n13FEIDDocFchVenc, A13FEIDDocFchVenc, n14FEEMIRUCEmisor, A14FEEMIRUCEmisor, n15FEEMIRznSoc, A15FEEMIRznSoc, n16FEEMINomComercial, A16FEEMINomComercial, n17FEEMIGiroEmis, A17FEEMIGiroEmis, n19FEEMICorreoEmisor, A19FEEMICorreoEmisor, n20FEEMIEmiSucursal, A20FEEMIEmiSucursal, n21FEEMICdgDGISucur, A21FEEMICdgDGISucur, n22FEEMIDomFiscal, A22FEEMIDomFiscal, n23FEEMICiudad, A23FEEMICiudad, n24FEEMIDepartamento, A24FEEMIDepartamento, n25FERECTipoDocRecep, A25FERECTipoDocRecep, n26FERECCodPaisRecep, A26FERECCodPaisRecep, n27FERECDocRecep, A27FERECDocRecep, n28FERECRznSocRecep, A28FERECRznSocRecep, n29FERECDirRecep, A29FERECDirRecep, n30FERECCiudadRecep, A30FERECCiudadRecep, n31FERECDeptoRecep, A31FERECDeptoRecep, n32FERECCP, A32FERECCP, n33FERECInfoAdicional, A33FERECInfoAdicional, n34FETOTTpoMoneda, A34FETOTTpoMoneda, n35FETOTTpoCambio, A35FETOTTpoCambio, n36FETOTMntNoGrv, A36FETOTMntNoGrv, n37FETOTMntExpoyAsim, A37FETOTMntExpoyAsim, n38FETOTMntImpuestoPerc, A38FETOTMntImpuestoPerc, n39FETOTMntIVaenSusp, A39FETOTMntIVaenSusp, n40FETOTMntNetoIvaTasaMin, A40FETOTMntNetoIvaTasaMin, n41FETOTMntNetoIVATasaBasica, A41FETOTMntNetoIVATasaBasica, n42FETOTMntNetoIVAOtra, A42FETOTMntNetoIVAOtra, n43FETOTIVATasaMin, A43FETOTIVATasaMin, n44FETOTIVATasaBasica, A44FETOTIVATasaBasica, n45FETOTMntIVATasaMin, A45FETOTMntIVATasaMin, n46FETOTMntIVATasaBasica, A46FETOTMntIVATasaBasica, n47FETOTMntIVAOtra, A47FETOTMntIVAOtra, n48FETOTMntTotal, A48FETOTMntTotal, n49FETOTMntTotRetenido, A49FETOTMntTotRetenido, n50FETOTCantLinDet, A50FETOTCantLinDet, n51SucursalId, A51SucursalId, n54FETOTMontoNF, A54FETOTMontoNF, n55FETOTMntPagar, A55FETOTMntPagar, n102FECabTmstFirma, A102FECabTmstFirma, n103FECabEstadoFactura, A103FECabEstadoFactura, n104FECabFechaResumen, A104FECabFechaResumen, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n107FECAENA, A107FECAENA, n108FECAEFA, A108FECAEFA, n109FECAEFVD, A109FECAEFVD, n154FEError, A154FEError, n155FELINKQR, A155FELINKQR, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n157SobreId, A157SobreId, n179FEAdenda, A179FEAdenda, n180FECorreoReceptor, A180FECorreoReceptor, A1EmpresaId, A2FEFechaAlta, A3FECabId});
+							pr_default.close(32);
+							dsDefault.SmartCacheProvider.SetUpdated("FE");
+							if ( (pr_default.getStatus(32) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FE"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate011( ) ;
+							if ( AnyError == 0 )
+							{
+								ProcessLevel011( ) ;
+								if ( AnyError == 0 )
+								{
+									getByPrimaryKey( ) ;
+									GX_msglist.addItem(context.GetMessage( "GXM_sucupdated", ""), 0, "");
+									ResetCaption010( ) ;
+								}
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel011( ) ;
+			}
+			CloseExtendedTableCursors011( ) ;
+		}
+		protected void DeferredUpdate011( )
+		{
+		}
+		protected void delete( )
+		{
+			Gx_mode = "DLT";
+			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			BeforeValidate011( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency011( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls011( ) ;
+				AfterConfirm011( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete011( ) ;
+					if ( AnyError == 0 )
+					{
+						// Every child row goes first; Delete014 removes a line's nested rows itself.
+						ScanStart012( ) ;
+						while ( RcdFound2 != 0 )
+						{
+							getByPrimaryKey012( ) ;
+							Delete012( ) ;
+							ScanNext012( ) ;
+						}
+						ScanEnd012( ) ;
+						ScanStart0122( ) ;
+						while ( RcdFound22 != 0 )
+						{
+							getByPrimaryKey0122( ) ;
+							Delete0122( ) ;
+							ScanNext0122( ) ;
+						}
+						ScanEnd0122( ) ;
+						ScanStart014( ) ;
+						while ( RcdFound4 != 0 )
+						{
+							getByPrimaryKey014( ) ;
+							Delete014( ) ;
+							ScanNext014( ) ;
+						}
+						ScanEnd014( ) ;
+						ScanStart019( ) ;
+						while ( RcdFound9 != 0 )
+						{
+							getByPrimaryKey019( ) ;
+							Delete019( ) ;
+							ScanNext019( ) ;
+						}
+						ScanEnd019( ) ;
+						ScanStart0110( ) ;
+						while ( RcdFound10 != 0 )
+						{
+							getByPrimaryKey0110( ) ;
+							Delete0110( ) ;
+							ScanNext0110( ) ;
+						}
+						ScanEnd0110( ) ;
+						ScanStart0111( ) ;
+						while ( RcdFound11 != 0 )
+						{
+							getByPrimaryKey0111( ) ;
+							Delete0111( ) ;
+							ScanNext0111( ) ;
+						}
+						ScanEnd0111( ) ;
+						ScanStart0112( ) ;
+						while ( RcdFound12 != 0 )
+						{
+							getByPrimaryKey0112( ) ;
+							Delete0112( ) ;
+							ScanNext0112( ) ;
+						}
+						ScanEnd0112( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000135 */
+							pr_default.execute(33, new object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+							pr_default.close(33);
+							dsDefault.SmartCacheProvider.SetUpdated("FE");
+							if ( AnyError == 0 )
+							{
+								move_next( ) ;
+								if ( RcdFound1 == 0 )
+								{
+									InitAll011( ) ;
+									Gx_mode = "INS";
+									context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+								}
+								else
+								{
+									getByPrimaryKey( ) ;
+									Gx_mode = "UPD";
+									context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+								}
+								GX_msglist.addItem(context.GetMessage( "GXM_sucdeleted", ""), 0, "");
+								ResetCaption010( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+			}
+			sMode1 = Gx_mode;
+			Gx_mode = "DLT";
+			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			EndLevel011( ) ;
+			Gx_mode = sMode1;
+			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+		}
+		protected void OnDeleteControls011( )
+		{
+			standaloneModal( ) ;
+		}
 		protected void ProcessLevel011( )
 		{
 			// Each nested level overwrites Gx_mode with INS, DLT or UPD per row, so the header

@@ -238,6 +238,275 @@ namespace GeneXus.Programs {
       {
          return formatLink("facturaelectronica_bc.aspx")  ;
       }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         /* The master page does not dispatch again (StartEventDispatches), so events run once. */
+         Process( ) ;
+      }
+
+      /// <summary>
+      /// Runs the button the page posted in _EventName ("E" + name + ".", e.g. "EENTER.").
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+               {
+                  sEvtType = StringUtil.Right( sEvt, 1);
+                  if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                  {
+                     sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                     if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                     {
+                        btn_enter( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "CHECK") == 0 )
+                     {
+                        btn_check( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                     {
+                        btn_first( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                     {
+                        btn_previous( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                     {
+                        btn_next( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                     {
+                        btn_last( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                     {
+                        btn_delete( ) ;
+                     }
+                     else if ( ( StringUtil.StrCmp(sEvt, "SELECT") == 0 ) || ( StringUtil.StrCmp(sEvt, "LSCR") == 0 ) )
+                     {
+                        /* The typed key is loaded. */
+                        AfterKeyLoadScreen( ) ;
+                     }
+                  }
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// The first Enter only checks and asks for confirmation (IsConfirmed goes back to the page);
+      /// the confirmed post inserts, updates or deletes by mode.
+      /// </summary>
+      protected void btn_enter( )
+      {
+         nKeyPressed = 1;
+         GetKey011( ) ;
+         if ( ( RcdFound1 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "EMPRESAID");
+            AnyError = 1;
+            GX_FocusControl = edtEmpresaId_Internalname;
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+         else if ( IsConfirmed == 0 )
+         {
+            btn_check( ) ;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            delete( ) ;
+         }
+         else if ( RcdFound1 == 0 )
+         {
+            Gx_mode = "INS";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+            Insert011( ) ;
+         }
+         else
+         {
+            Gx_mode = "UPD";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+            Update011( ) ;
+         }
+         AfterTrn( ) ;
+      }
+
+      protected void btn_check( )
+      {
+         nKeyPressed = 3;
+         CONFIRM_010( ) ;
+      }
+
+      protected void btn_delete( )
+      {
+         Gx_mode = "DLT";
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         btn_enter( ) ;
+      }
+
+      protected void btn_first( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         ScanStart011( ) ;
+         if ( RcdFound1 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+         }
+         else
+         {
+            Gx_mode = "UPD";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+         ScanEnd011( ) ;
+         getByPrimaryKey( ) ;
+      }
+
+      protected void btn_previous( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         move_previous( ) ;
+         if ( RcdFound1 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+         }
+         else
+         {
+            Gx_mode = "UPD";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+         getByPrimaryKey( ) ;
+      }
+
+      protected void btn_next( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         move_next( ) ;
+         if ( RcdFound1 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+         }
+         else
+         {
+            Gx_mode = "UPD";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+         getByPrimaryKey( ) ;
+      }
+
+      protected void btn_last( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         ScanStart011( ) ;
+         if ( RcdFound1 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+         }
+         else
+         {
+            /* The keys of the last row stay in A1, A2 and A3. */
+            while ( RcdFound1 != 0 )
+            {
+               ScanNext011( ) ;
+            }
+            Gx_mode = "UPD";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+         ScanEnd011( ) ;
+         getByPrimaryKey( ) ;
+      }
+
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            trnEnded = 0;
+            IsConfirmed = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+            {
+               /* Clear variables for new insertion. */
+               InitAll011( ) ;
+               init_level_properties2( ) ;
+               init_level_properties22( ) ;
+               init_level_properties4( ) ;
+               init_level_properties9( ) ;
+               init_level_properties10( ) ;
+               init_level_properties11( ) ;
+               init_level_properties12( ) ;
+            }
+         }
+      }
+
+      protected void disable_std_buttons( )
+      {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            imgBtn_delete2_Enabled = 0;
+            context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(imgBtn_delete2_Enabled), 5, 0)));
+         }
+      }
+
+      /// <summary>
+      /// The viewer shows one invoice: the navigation and delete buttons are hidden, and in display
+      /// mode the confirm buttons too.
+      /// </summary>
+      protected void disable_std_buttons_dsp( )
+      {
+         imgBtn_first_Visible = 0;
+         imgBtn_first_separator_Visible = 0;
+         imgBtn_previous_Visible = 0;
+         imgBtn_previous_separator_Visible = 0;
+         imgBtn_next_Visible = 0;
+         imgBtn_next_separator_Visible = 0;
+         imgBtn_last_Visible = 0;
+         imgBtn_last_separator_Visible = 0;
+         imgBtn_select_Visible = 0;
+         imgBtn_select_separator_Visible = 0;
+         imgBtn_delete2_Visible = 0;
+         imgBtn_delete2_separator_Visible = 0;
+         bttBtn_delete_Visible = 0;
+         if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+         {
+            imgBtn_enter2_Visible = 0;
+            imgBtn_enter2_separator_Visible = 0;
+            bttBtn_enter_Visible = 0;
+         }
+         DisableAttributes011( ) ;
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "");
+            }
+            else
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "");
+            }
+         }
+      }
    }
 
 }

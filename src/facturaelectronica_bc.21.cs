@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
 	using GeneXus.WebControls;
 	public partial class facturaelectronica_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private const string sPrefix = "";
+		private string sPrefix = "";
 
 		/// <summary>
 		/// Renders one subtotal row and its hidden fields. The row's index and internal names must

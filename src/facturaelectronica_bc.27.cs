@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 			// number is left in the post values.
 			while ( nGXsfl_126_idx < nRC_Gridfacturaelectronica_bc_emitelefonos )
 			{
-				nGXsfl_126_idx = (int)(nGXsfl_126_idx+1);
+				nGXsfl_126_idx = (short)(nGXsfl_126_idx+1);
 				sGXsfl_126_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_126_idx), 4, 0)), 4, "0");
 				edtFEEMITelefono_Internalname = "FEEMITELEFONO_"+sGXsfl_126_idx ;
 				// The copy is read before it is deleted, so each row's original value is carried
@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 			// control here does not change which keys are moved.
 			while ( nGXsfl_299_idx < nRC_Gridfacturaelectronica_bc_totretencperceps )
 			{
-				nGXsfl_299_idx = (int)(nGXsfl_299_idx+1);
+				nGXsfl_299_idx = (short)(nGXsfl_299_idx+1);
 				sGXsfl_299_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_299_idx), 4, 0)), 4, "0");
 				edtTOTRetencPercepsId_Internalname = "TOTRETENCPERCEPSID_"+sGXsfl_299_idx ;
 				edtTOTCodRet_Internalname = "TOTCODRET_"+sGXsfl_299_idx ;
@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			// are built from it.
 			while ( nGXsfl_334_idx < nRC_Gridfacturaelectronica_bc_detalle_detcoditems )
 			{
-				nGXsfl_334_idx = (int)(nGXsfl_334_idx+1);
+				nGXsfl_334_idx = (short)(nGXsfl_334_idx+1);
 				sGXsfl_334_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_334_idx), 4, 0)), 4, "0")+sGXsfl_319_idx;
 				edtDETCodItemId_Internalname = "DETCODITEMID_"+sGXsfl_334_idx ;
 				edtDETTpoCod_Internalname = "DETTPOCOD_"+sGXsfl_334_idx ;
@@ -94,7 +94,7 @@ namespace GeneXus.Programs
 			// Each sub-discount row moves three original values: id, type and value.
 			while ( nGXsfl_389_idx < nRC_Gridfacturaelectronica_bc_detalle_detsubdescuentos )
 			{
-				nGXsfl_389_idx = (int)(nGXsfl_389_idx+1);
+				nGXsfl_389_idx = (short)(nGXsfl_389_idx+1);
 				sGXsfl_389_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_389_idx), 4, 0)), 4, "0")+sGXsfl_319_idx;
 				edtDETDescId_Internalname = "DETDESCID_"+sGXsfl_389_idx ;
 				edtDETDescTipo_Internalname = "DETDESCTIPO_"+sGXsfl_389_idx ;
@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 			// suffix as the codes grid.
 			while ( nGXsfl_409_idx < nRC_Gridfacturaelectronica_bc_detalle_detsubrecargos )
 			{
-				nGXsfl_409_idx = (int)(nGXsfl_409_idx+1);
+				nGXsfl_409_idx = (short)(nGXsfl_409_idx+1);
 				sGXsfl_409_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_409_idx), 4, 0)), 4, "0")+sGXsfl_319_idx;
 				edtDetRecargoId_Internalname = "DETRECARGOID_"+sGXsfl_409_idx ;
 				edtDETRecargoTipo_Internalname = "DETRECARGOTIPO_"+sGXsfl_409_idx ;
@@ -140,7 +140,7 @@ namespace GeneXus.Programs
 			// amount subject to withholding and withheld value.
 			while ( nGXsfl_419_idx < nRC_Gridfacturaelectronica_bc_detalle_detretencperceps )
 			{
-				nGXsfl_419_idx = (int)(nGXsfl_419_idx+1);
+				nGXsfl_419_idx = (short)(nGXsfl_419_idx+1);
 				sGXsfl_419_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_419_idx), 4, 0)), 4, "0")+sGXsfl_319_idx;
 				edtDetRetPercId_Internalname = "DETRETPERCID_"+sGXsfl_419_idx ;
 				edtDETCodRet_Internalname = "DETCODRET_"+sGXsfl_419_idx ;
@@ -204,7 +204,7 @@ namespace GeneXus.Programs
 			// fields named after the grid.
 			while ( nGXsfl_319_idx < nRC_Grid1 )
 			{
-				nGXsfl_319_idx = (int)(nGXsfl_319_idx+1);
+				nGXsfl_319_idx = (short)(nGXsfl_319_idx+1);
 				sGXsfl_319_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_319_idx), 4, 0)), 4, "0");
 				lblTextblockdetnrolindet_Internalname = "TEXTBLOCKDETNROLINDET_"+sGXsfl_319_idx ;
 				edtDETNroLinDet_Internalname = "DETNROLINDET_"+sGXsfl_319_idx ;
@@ -280,7 +280,7 @@ namespace GeneXus.Programs
 			edtSUBValSubtotSTI_Internalname = "SUBVALSUBTOTSTI_"+sGXsfl_436_idx ;
 			while ( nGXsfl_436_idx < nRC_Gridfacturaelectronica_bc_subtotalinfo )
 			{
-				nGXsfl_436_idx = (int)(nGXsfl_436_idx+1);
+				nGXsfl_436_idx = (short)(nGXsfl_436_idx+1);
 				sGXsfl_436_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_436_idx), 4, 0)), 4, "0");
 				edtSUBNroSTI_Internalname = "SUBNROSTI_"+sGXsfl_436_idx ;
 				edtSUBGlosaSTI_Internalname = "SUBGLOSASTI_"+sGXsfl_436_idx ;
@@ -306,7 +306,7 @@ namespace GeneXus.Programs
 			edtDRGIndFactDR_Internalname = "DRGINDFACTDR_"+sGXsfl_447_idx ;
 			while ( nGXsfl_447_idx < nRC_Gridfacturaelectronica_bc_dscrcgglobal )
 			{
-				nGXsfl_447_idx = (int)(nGXsfl_447_idx+1);
+				nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
 				sGXsfl_447_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_447_idx), 4, 0)), 4, "0");
 				edtDRGNroLinDR_Internalname = "DRGNROLINDR_"+sGXsfl_447_idx ;
 				edtDRGTpoMovDR_Internalname = "DRGTPOMOVDR_"+sGXsfl_447_idx ;
@@ -341,7 +341,7 @@ namespace GeneXus.Programs
 			edtMPValorPago_Internalname = "MPVALORPAGO_"+sGXsfl_461_idx ;
 			while ( nGXsfl_461_idx < nRC_Gridfacturaelectronica_bc_mediospago )
 			{
-				nGXsfl_461_idx = (int)(nGXsfl_461_idx+1);
+				nGXsfl_461_idx = (short)(nGXsfl_461_idx+1);
 				sGXsfl_461_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_461_idx), 4, 0)), 4, "0");
 				edtMPNroLinMP_Internalname = "MPNROLINMP_"+sGXsfl_461_idx ;
 				edtMPCodMP_Internalname = "MPCODMP_"+sGXsfl_461_idx ;
@@ -372,7 +372,7 @@ namespace GeneXus.Programs
 			edtREFFechaCFEref_Internalname = "REFFECHACFEREF_"+sGXsfl_473_idx ;
 			while ( nGXsfl_473_idx < nRC_Gridfacturaelectronica_bc_referencia )
 			{
-				nGXsfl_473_idx = (int)(nGXsfl_473_idx+1);
+				nGXsfl_473_idx = (short)(nGXsfl_473_idx+1);
 				sGXsfl_473_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_473_idx), 4, 0)), 4, "0");
 				edtREFNroLinRef_Internalname = "REFNROLINREF_"+sGXsfl_473_idx ;
 				edtREFIndGlobal_Internalname = "REFINDGLOBAL_"+sGXsfl_473_idx ;

@@ -22,6 +22,82 @@ namespace GeneXus.Programs
 {
 	public partial class facturaelectronica_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		protected void init_web_controls( )
+		{
+			cmbFEIDDocTipoCFE.Name = "FEIDDOCTIPOCFE";
+			cmbFEIDDocTipoCFE.WebTags = "";
+			cmbFEIDDocTipoCFE.addItem("101", "Ticket", 0);
+			cmbFEIDDocTipoCFE.addItem("102", "NC Ticket", 0);
+			cmbFEIDDocTipoCFE.addItem("103", "ND Ticket", 0);
+			cmbFEIDDocTipoCFE.addItem("111", "Factura", 0);
+			cmbFEIDDocTipoCFE.addItem("112", "NC Factura", 0);
+			cmbFEIDDocTipoCFE.addItem("113", "ND Factura", 0);
+			cmbFEIDDocTipoCFE.addItem("181", "Remito", 0);
+			cmbFEIDDocTipoCFE.addItem("182", "Resguardo", 0);
+			cmbFEIDDocTipoCFE.addItem("201", "Ticket (cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("202", "NC Ticket (cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("203", "ND Ticket (cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("211", "Factura (cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("212", "NC Factura (cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("213", "ND Factura (cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("281", "Remito (Cont)", 0);
+			cmbFEIDDocTipoCFE.addItem("282", "Resguardo (Cont)", 0);
+			if ( cmbFEIDDocTipoCFE.ItemCount > 0 )
+			{
+				if ( 0 == A4FEIDDocTipoCFE )
+				{
+					A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getItemValue(1), "."));
+					n4FEIDDocTipoCFE = false;
+					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+				}
+			}
+			cmbFEIDDocFmaPago.Name = "FEIDDOCFMAPAGO";
+			cmbFEIDDocFmaPago.WebTags = "";
+			cmbFEIDDocFmaPago.addItem("1", "Contado", 0);
+			cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
+			if ( cmbFEIDDocFmaPago.ItemCount > 0 )
+			{
+				if ( 0 == A12FEIDDocFmaPago )
+				{
+					A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getItemValue(1), "."));
+					n12FEIDDocFmaPago = false;
+					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
+				}
+			}
+			cmbFERECTipoDocRecep.Name = "FERECTIPODOCRECEP";
+			cmbFERECTipoDocRecep.WebTags = "";
+			cmbFERECTipoDocRecep.addItem(" 2", "RUC", 0);
+			cmbFERECTipoDocRecep.addItem(" 3", "C.I", 0);
+			cmbFERECTipoDocRecep.addItem(" 4", "Otros", 0);
+			cmbFERECTipoDocRecep.addItem(" 5", "Pasap.", 0);
+			cmbFERECTipoDocRecep.addItem(" 6", "DNI", 0);
+			if ( cmbFERECTipoDocRecep.ItemCount > 0 )
+			{
+				if ( 0 == A25FERECTipoDocRecep )
+				{
+					A25FERECTipoDocRecep = (short)(NumberUtil.Val( cmbFERECTipoDocRecep.getItemValue(1), "."));
+					n25FERECTipoDocRecep = false;
+					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A25FERECTipoDocRecep", StringUtil.LTrim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 2, 0)));
+				}
+			}
+			cmbFECabEstadoFactura.Name = "FECABESTADOFACTURA";
+			cmbFECabEstadoFactura.WebTags = "";
+			cmbFECabEstadoFactura.addItem("PP", "Pendiente Procesamiento", 0);
+			cmbFECabEstadoFactura.addItem("PF", "Pendiente Firma", 0);
+			cmbFECabEstadoFactura.addItem("FS", "Pendiente Fuera De Sobre", 0);
+			cmbFECabEstadoFactura.addItem("PS", "Pendiente En Sobre", 0);
+			cmbFECabEstadoFactura.addItem("CT", "Pendiente Consulta Token", 0);
+			cmbFECabEstadoFactura.addItem("AS", "Aceptada por DGI y/o Lista para Resúmen", 0);
+			cmbFECabEstadoFactura.addItem("RS", "Rechazada por DGI o no apta para resúmen", 0);
+			cmbFECabEstadoFactura.addItem("ER", "Error (No Existe CAE o Formato invalido)", 0);
+			if ( cmbFECabEstadoFactura.ItemCount > 0 && String.IsNullOrEmpty(StringUtil.RTrim( A103FECabEstadoFactura)) )
+			{
+				A103FECabEstadoFactura = cmbFECabEstadoFactura.getItemValue(1);
+				n103FECabEstadoFactura = false;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A103FECabEstadoFactura", A103FECabEstadoFactura);
+			}
+		}
+
 		#region gxnrMediospago_newrow
 		protected void gxnrGridfacturaelectronica_bc_mediospago_newrow( short nRC_Gridfacturaelectronica_bc_mediospago ,
 															short nGXsfl_461_idx ,

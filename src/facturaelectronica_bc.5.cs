@@ -168,6 +168,224 @@ namespace GeneXus.Programs {
          }
       }
 
+      protected void CONFIRM_0111( )
+      {
+         nGXsfl_461_idx = 0;
+         while ( nGXsfl_461_idx < nRC_Gridfacturaelectronica_bc_mediospago )
+         {
+            ReadRow0111( ) ;
+            if ( ( nRcdExists_11 != 0 ) || ( nIsMod_11 != 0 ) )
+            {
+               GetKey0111( ) ;
+               if ( ( nRcdExists_11 == 0 ) && ( nRcdDeleted_11 == 0 ) )
+               {
+                  if ( RcdFound11 == 0 )
+                  {
+                     Gx_mode = "INS";
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                     /* Insert record */
+                     BeforeValidate0111( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        CheckExtendedTable0111( ) ;
+                        CloseExtendedTableCursors0111( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           IsConfirmed = 1;
+                        }
+                     }
+                  }
+                  else
+                  {
+                     GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "MPNROLINMP");
+                     AnyError = 1;
+                     GX_FocusControl = edtMPNroLinMP_Internalname;
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+                  }
+               }
+               else
+               {
+                  if ( RcdFound11 != 0 )
+                  {
+                     if ( nRcdDeleted_11 != 0 )
+                     {
+                        Gx_mode = "DLT";
+                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                        getByPrimaryKey0111( ) ;
+                        Load0111( ) ;
+                        BeforeValidate0111( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           OnDeleteControls0111( ) ;
+                        }
+                     }
+                     else
+                     {
+                        if ( nIsMod_11 != 0 )
+                        {
+                           Gx_mode = "UPD";
+                           context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                           BeforeValidate0111( ) ;
+                           if ( AnyError == 0 )
+                           {
+                              CheckExtendedTable0111( ) ;
+                              CloseExtendedTableCursors0111( ) ;
+                              if ( AnyError == 0 )
+                              {
+                                 IsConfirmed = 1;
+                              }
+                           }
+                        }
+                     }
+                  }
+                  else
+                  {
+                     if ( nRcdDeleted_11 == 0 )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "MPNROLINMP");
+                        AnyError = 1;
+                        GX_FocusControl = edtMPNroLinMP_Internalname;
+                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+            ChangePostValue( edtMPNroLinMP_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A90MPNroLinMP), 2, 0, ",", "")) ) ;
+            ChangePostValue( edtMPCodMP_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A91MPCodMP), 3, 0, ",", "")) ) ;
+            ChangePostValue( edtMPGlosaMP_Internalname, StringUtil.RTrim( A92MPGlosaMP)) ;
+            ChangePostValue( edtMPOrdenMP_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A93MPOrdenMP), 2, 0, ",", "")) ) ;
+            ChangePostValue( edtMPValorPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A94MPValorPago, 17, 2, ",", "")) ) ;
+            ChangePostValue( "ZT_Z90MPNroLinMP_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z90MPNroLinMP), 2, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z91MPCodMP_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z91MPCodMP), 3, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z92MPGlosaMP_"+sGXsfl_461_idx, StringUtil.RTrim( Z92MPGlosaMP)) ;
+            ChangePostValue( "ZT_Z93MPOrdenMP_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z93MPOrdenMP), 2, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z94MPValorPago_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( Z94MPValorPago, 17, 2, ",", "")) ) ;
+            ChangePostValue( "nRcdDeleted_11_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_11), 4, 0, ",", "")) ) ;
+            ChangePostValue( "nRcdExists_11_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_11), 4, 0, ",", "")) ) ;
+            ChangePostValue( "nIsMod_11_"+sGXsfl_461_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_11), 4, 0, ",", "")) ) ;
+            if ( nIsMod_11 != 0 )
+            {
+               ChangePostValue( "MPNROLINMP_"+sGXsfl_461_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMPNroLinMP_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "MPCODMP_"+sGXsfl_461_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMPCodMP_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "MPGLOSAMP_"+sGXsfl_461_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMPGlosaMP_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "MPORDENMP_"+sGXsfl_461_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMPOrdenMP_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "MPVALORPAGO_"+sGXsfl_461_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMPValorPago_Enabled), 5, 0, ".", ""))) ;
+            }
+         }
+      }
+
+      protected void CONFIRM_0112( )
+      {
+         nGXsfl_473_idx = 0;
+         while ( nGXsfl_473_idx < nRC_Gridfacturaelectronica_bc_referencia )
+         {
+            ReadRow0112( ) ;
+            if ( ( nRcdExists_12 != 0 ) || ( nIsMod_12 != 0 ) )
+            {
+               GetKey0112( ) ;
+               if ( ( nRcdExists_12 == 0 ) && ( nRcdDeleted_12 == 0 ) )
+               {
+                  if ( RcdFound12 == 0 )
+                  {
+                     Gx_mode = "INS";
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                     /* Insert record */
+                     BeforeValidate0112( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        CheckExtendedTable0112( ) ;
+                        CloseExtendedTableCursors0112( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           IsConfirmed = 1;
+                        }
+                     }
+                  }
+                  else
+                  {
+                     GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "REFNROLINREF");
+                     AnyError = 1;
+                     GX_FocusControl = edtREFNroLinRef_Internalname;
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+                  }
+               }
+               else
+               {
+                  if ( RcdFound12 != 0 )
+                  {
+                     if ( nRcdDeleted_12 != 0 )
+                     {
+                        Gx_mode = "DLT";
+                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                        getByPrimaryKey0112( ) ;
+                        Load0112( ) ;
+                        BeforeValidate0112( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           OnDeleteControls0112( ) ;
+                        }
+                     }
+                     else
+                     {
+                        if ( nIsMod_12 != 0 )
+                        {
+                           Gx_mode = "UPD";
+                           context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                           BeforeValidate0112( ) ;
+                           if ( AnyError == 0 )
+                           {
+                              CheckExtendedTable0112( ) ;
+                              CloseExtendedTableCursors0112( ) ;
+                              if ( AnyError == 0 )
+                              {
+                                 IsConfirmed = 1;
+                              }
+                           }
+                        }
+                     }
+                  }
+                  else
+                  {
+                     if ( nRcdDeleted_12 == 0 )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "REFNROLINREF");
+                        AnyError = 1;
+                        GX_FocusControl = edtREFNroLinRef_Internalname;
+                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+            ChangePostValue( edtREFNroLinRef_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A95REFNroLinRef), 2, 0, ",", "")) ) ;
+            ChangePostValue( edtREFIndGlobal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A96REFIndGlobal), 1, 0, ",", "")) ) ;
+            ChangePostValue( edtREFTpoDocRef_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A97REFTpoDocRef), 3, 0, ",", "")) ) ;
+            ChangePostValue( edtREFSerie_Internalname, StringUtil.RTrim( A98REFSerie)) ;
+            ChangePostValue( edtREFNroCFERef_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A99REFNroCFERef), 7, 0, ",", "")) ) ;
+            ChangePostValue( edtREFRazonRef_Internalname, StringUtil.RTrim( A100REFRazonRef)) ;
+            ChangePostValue( edtREFFechaCFEref_Internalname, context.localUtil.Format(A101REFFechaCFEref, "99/99/99")) ;
+            ChangePostValue( "ZT_Z95REFNroLinRef_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z95REFNroLinRef), 2, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z96REFIndGlobal_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z96REFIndGlobal), 1, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z97REFTpoDocRef_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z97REFTpoDocRef), 3, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z98REFSerie_"+sGXsfl_473_idx, StringUtil.RTrim( Z98REFSerie)) ;
+            ChangePostValue( "ZT_Z99REFNroCFERef_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z99REFNroCFERef), 7, 0, ",", "")) ) ;
+            ChangePostValue( "ZT_Z100REFRazonRef_"+sGXsfl_473_idx, StringUtil.RTrim( Z100REFRazonRef)) ;
+            ChangePostValue( "ZT_Z101REFFechaCFEref_"+sGXsfl_473_idx, context.localUtil.DToC( Z101REFFechaCFEref, 0, "/")) ;
+            ChangePostValue( "nRcdDeleted_12_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_12), 4, 0, ",", "")) ) ;
+            ChangePostValue( "nRcdExists_12_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_12), 4, 0, ",", "")) ) ;
+            ChangePostValue( "nIsMod_12_"+sGXsfl_473_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_12), 4, 0, ",", "")) ) ;
+            if ( nIsMod_12 != 0 )
+            {
+               ChangePostValue( "REFNROLINREF_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFNroLinRef_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "REFINDGLOBAL_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFIndGlobal_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "REFTPODOCREF_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFTpoDocRef_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "REFSERIE_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFSerie_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "REFNROCFEREF_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFNroCFERef_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "REFRAZONREF_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFRazonRef_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "REFFECHACFEREF_"+sGXsfl_473_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFFechaCFEref_Enabled), 5, 0, ".", ""))) ;
+            }
+         }
+      }
+
       /// <summary>
       /// Same insert, update and delete confirmation as CONFIRM_0110, applied to the subtotal grid
       /// and its row suffix sGXsfl_436_idx.

@@ -243,6 +243,63 @@ namespace GeneXus.Programs
          }
       }
 
+      protected void CONFIRM_010( )
+      {
+         BeforeValidate011( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+            {
+               OnDeleteControls011( ) ;
+            }
+            else
+            {
+               CheckExtendedTable011( ) ;
+               CloseExtendedTableCursors011( ) ;
+            }
+         }
+         if ( AnyError == 0 )
+         {
+            /* Save parent mode. */
+            sMode1 = Gx_mode;
+            CONFIRM_012( ) ;
+            if ( AnyError == 0 )
+            {
+               CONFIRM_0122( ) ;
+               if ( AnyError == 0 )
+               {
+                  CONFIRM_014( ) ;
+                  if ( AnyError == 0 )
+                  {
+                     CONFIRM_019( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        CONFIRM_0110( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           CONFIRM_0111( ) ;
+                           if ( AnyError == 0 )
+                           {
+                              CONFIRM_0112( ) ;
+                              if ( AnyError == 0 )
+                              {
+                                 /* Restore parent mode. */
+                                 Gx_mode = sMode1;
+                                 context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                                 IsConfirmed = 1;
+                              }
+                           }
+                        }
+                     }
+                  }
+               }
+            }
+            /* Restore parent mode. */
+            Gx_mode = sMode1;
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+      }
+
       protected void ResetCaption010( )
       {
       }

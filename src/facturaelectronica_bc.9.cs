@@ -372,5 +372,30 @@ namespace GeneXus.Programs {
          }
          pr_default.close(23);
       }
+
+      protected void move_previous( )
+      {
+         RcdFound1 = 0;
+         /* Using cursor T000131 */
+         pr_default.execute(29, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+         if ( (pr_default.getStatus(29) != 101) )
+         {
+            while ( (pr_default.getStatus(29) != 101) && ( ( T000131_A1EmpresaId[0] > A1EmpresaId ) || ( T000131_A1EmpresaId[0] == A1EmpresaId ) && ( T000131_A2FEFechaAlta[0] > A2FEFechaAlta ) || ( T000131_A2FEFechaAlta[0] == A2FEFechaAlta ) && ( T000131_A1EmpresaId[0] == A1EmpresaId ) && ( T000131_A3FECabId[0] > A3FECabId ) ) )
+            {
+               pr_default.readNext(29);
+            }
+            if ( (pr_default.getStatus(29) != 101) && ( ( T000131_A1EmpresaId[0] < A1EmpresaId ) || ( T000131_A1EmpresaId[0] == A1EmpresaId ) && ( T000131_A2FEFechaAlta[0] < A2FEFechaAlta ) || ( T000131_A2FEFechaAlta[0] == A2FEFechaAlta ) && ( T000131_A1EmpresaId[0] == A1EmpresaId ) && ( T000131_A3FECabId[0] < A3FECabId ) ) )
+            {
+               A1EmpresaId = T000131_A1EmpresaId[0];
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+               A2FEFechaAlta = T000131_A2FEFechaAlta[0];
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
+               A3FECabId = T000131_A3FECabId[0];
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 12, 0)));
+               RcdFound1 = 1;
+            }
+         }
+         pr_default.close(29);
+      }
    }
 }

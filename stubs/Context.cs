@@ -85,6 +85,12 @@ namespace GeneXus.Application
          { "GXM_waschg", "El registro {0} fue modificado por otro usuario." },
          { "GXM_faildate", "El valor de {0} no es una fecha válida." },
          { "GXM_baddatetime", "El valor de {0} no es una fecha-hora válida." },
+         { "GXM_mustconfirm", "Confirme los datos." },
+         { "GXM_confdelete", "¿Confirma la eliminación de los datos?" },
+         { "GXM_sucadded", "Los datos han sido agregados." },
+         { "GXM_sucupdated", "Los datos han sido modificados." },
+         { "GXM_sucdeleted", "Los datos han sido eliminados." },
+         { "GXM_norectobrow", "No hay más registros." },
       };
       public string GetMessage(string id, string lang) { return GetMessage(id, (object[])null); }
       public string GetMessage(string id, object[] args)

@@ -59,6 +59,9 @@ namespace GeneXus.Utils
       public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
       public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }
       public static int Len(string s) { return s == null ? 0 : s.Length; }
+      // The first / last n characters (the event name the page posts is split with these).
+      public static string Left(string s, int n) { s = s ?? ""; return n <= 0 ? "" : s.Substring(0, Math.Min(n, s.Length)); }
+      public static string Right(string s, int n) { s = s ?? ""; return n <= 0 ? "" : s.Substring(s.Length - Math.Min(n, s.Length)); }
 
       public static int StrCmp(string a, string b)
       {
