@@ -30,6 +30,8 @@ http {
     listen 127.0.0.1:8080;
     root $SITE;
     location = / { return 302 /facturaelectronica_bc.aspx; }
+    # The page loads gxgral.js first; the one client script stands in for it.
+    location = /gxgral.js { alias $ROOT/stubs/gxclient.js; }
     location ~ \.aspx\$ {
       include /etc/nginx/fastcgi_params;
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

@@ -308,14 +308,19 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The first Enter only checks and asks for confirmation (IsConfirmed goes back to the page);
-      /// the confirmed post inserts, updates or deletes by mode.
+      /// The first Enter fetches a typed key that exists, or checks and asks for confirmation
+      /// (IsConfirmed goes back to the page); the confirmed post inserts, updates or deletes by mode.
       /// </summary>
       protected void btn_enter( )
       {
          nKeyPressed = 1;
          GetKey011( ) ;
-         if ( ( RcdFound1 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+         if ( ( RcdFound1 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( IsConfirmed == 0 ) )
+         {
+            /* A typed key that exists is fetched: the form goes to update mode. */
+            AfterKeyLoadScreen( ) ;
+         }
+         else if ( ( RcdFound1 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "EMPRESAID");
             AnyError = 1;

@@ -21,6 +21,35 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
 	public partial class facturaelectronica_bc : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		short nBlankRcdCount12 ;
+		short nBlankRcdUsr12 ;
+
+		protected void wb_table10_457_011( bool wbgen )
+		{
+			if ( wbgen )
+			{
+				/* Table start */
+				sStyleString = "";
+				GxWebStd.gx_table_start( context, tblTable13_Internalname, "", "Table95", 0, 0, 0, sStyleString);
+				context.WriteHtmlText( "<tbody>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"SubTitle\">") ;
+				/* Text block */
+				ClassString = "SubTitle";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTitlemediospago_Internalname, "Medios Pago", "", "", lblTitlemediospago_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				/* End of table */
+				context.WriteHtmlText( "</table>") ;
+				wb_table10_457_011e( true) ;
+			}
+			else
+			{
+				wb_table10_457_011e( false) ;
+			}
+		}
 		/// <summary>
 		/// Renders the payment-methods grid: its layout, its five columns, then the rows and the
 		/// hidden fields the browser reads. Does nothing when wbgen is false.
@@ -201,6 +230,395 @@ namespace GeneXus.Programs {
 				wb_table11_469_011( true) ;
 			}
 			return  ;
+		}
+
+		protected void wb_table11_469_011( bool wbgen )
+		{
+			if ( wbgen )
+			{
+				/* Table start */
+				sStyleString = "";
+				GxWebStd.gx_table_start( context, tblTable14_Internalname, "", "Table95", 0, 0, 0, sStyleString);
+				context.WriteHtmlText( "<tbody>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"SubTitle\">") ;
+				/* Text block */
+				ClassString = "SubTitle";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTitlereferencia_Internalname, "Referencia", "", "", lblTitlereferencia_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				/* End of table */
+				context.WriteHtmlText( "</table>") ;
+				wb_table11_469_011e( true) ;
+			}
+			else
+			{
+				wb_table11_469_011e( false) ;
+			}
+		}
+		/// <summary>
+		/// Follows the TABLE14 title: the reference grid (three-way fill as in the other grids),
+		/// then the trailing header fields from FECABTMSTFIRMA to FECORREORECEPTOR. TABLE2 ends
+		/// here, and the buttons row of TABLE1 follows in wb_table4_34_011e.
+		/// </summary>
+		protected void wb_table11_469_011e( bool wbgen )
+		{
+			if ( wbgen )
+			{
+				context.WriteHtmlText( "<hr class=\"HRDefault\"/>") ;
+				/*  Grid Control  */
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("GridName", "Gridfacturaelectronica_bc_referencia");
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("Class", "Grid");
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(1), 4, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(2), 4, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridfacturaelectronica_bc_referencia_Backcolorstyle), 1, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("CmpContext", "");
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("InMasterPage", "false");
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A95REFNroLinRef), 2, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFNroLinRef_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A96REFIndGlobal), 1, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFIndGlobal_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A97REFTpoDocRef), 3, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFTpoDocRef_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", StringUtil.RTrim( A98REFSerie));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFSerie_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A99REFNroCFERef), 7, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFNroCFERef_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", StringUtil.RTrim( A100REFRazonRef));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFRazonRef_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Value", context.localUtil.Format(A101REFFechaCFEref, "99/99/99"));
+				Gridfacturaelectronica_bc_referenciaColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFFechaCFEref_Enabled), 5, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddColumnProperties(Gridfacturaelectronica_bc_referenciaColumn);
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("Allowselection", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridfacturaelectronica_bc_referencia_Allowselection), 1, 0, ".", "")));
+				Gridfacturaelectronica_bc_referenciaContainer.AddObjectProperty("Allowcollapsing", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridfacturaelectronica_bc_referencia_Allowcollapsing), 1, 0, ".", "")));
+				nGXsfl_473_idx = 0;
+				if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+				{
+					nBlankRcdCount12 = 5;
+					if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+					{
+						nRcdExists_12 = 1;
+						ScanStart0112( ) ;
+						while ( RcdFound12 != 0 )
+						{
+							init_level_properties12( ) ;
+							getByPrimaryKey0112( ) ;
+							AddRow0112( ) ;
+							ScanNext0112( ) ;
+						}
+						ScanEnd0112( ) ;
+						nBlankRcdCount12 = 5;
+					}
+				}
+				else if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+				{
+					standaloneNotModal0112( ) ;
+					standaloneModal0112( ) ;
+					sMode12 = Gx_mode;
+					while ( nGXsfl_473_idx < nRC_Gridfacturaelectronica_bc_referencia )
+					{
+						ReadRow0112( ) ;
+						edtREFNroLinRef_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFNROLINREF_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						edtREFIndGlobal_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFINDGLOBAL_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						edtREFTpoDocRef_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFTPODOCREF_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						edtREFSerie_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFSERIE_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						edtREFNroCFERef_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFNROCFEREF_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						edtREFRazonRef_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFRAZONREF_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						edtREFFechaCFEref_Enabled = (int)(context.localUtil.CToN( cgiGet( "REFFECHACFEREF_"+sGXsfl_473_idx+"Enabled"), ",", "."));
+						if ( (0==nRcdExists_12) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+						{
+							Gx_mode = "INS";
+							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+							standaloneModal0112( ) ;
+						}
+						SendRow0112( ) ;
+					}
+					Gx_mode = sMode12;
+					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				}
+				else
+				{
+					nBlankRcdCount12 = 5;
+					nRcdExists_12 = 1;
+					ScanStart0112( ) ;
+					while ( RcdFound12 != 0 )
+					{
+						init_level_properties12( ) ;
+						standaloneNotModal0112( ) ;
+						getByPrimaryKey0112( ) ;
+						standaloneModal0112( ) ;
+						AddRow0112( ) ;
+						ScanNext0112( ) ;
+					}
+					ScanEnd0112( ) ;
+				}
+				sMode12 = Gx_mode;
+				Gx_mode = "INS";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				InitAll0112( ) ;
+				init_level_properties12( ) ;
+				standaloneNotModal0112( ) ;
+				standaloneModal0112( ) ;
+				nRcdExists_12 = 0;
+				nIsMod_12 = 0;
+				nBlankRcdCount12 = (short)(nBlankRcdUsr12+nBlankRcdCount12);
+				fRowAdded = 0;
+				while ( nBlankRcdCount12 > 0 )
+				{
+					AddRow0112( ) ;
+					if ( ( nKeyPressed == 4 ) && ( fRowAdded == 0 ) )
+					{
+						fRowAdded = 1;
+						GX_FocusControl = edtREFNroLinRef_Internalname;
+						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+					}
+					nBlankRcdCount12 = (short)(nBlankRcdCount12-1);
+				}
+				Gx_mode = sMode12;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				sStyleString = "";
+				context.WriteHtmlText( "<div id=\"Gridfacturaelectronica_bc_referenciaContainerDiv\" "+sStyleString+"></div>") ;
+				context.httpAjaxContext.ajax_rsp_assign_grid("_Gridfacturaelectronica_bc_referencia", Gridfacturaelectronica_bc_referenciaContainer);
+				if ( ! context.isAjaxRequest( ) )
+				{
+					GxWebStd.gx_hidden_field( context, "Gridfacturaelectronica_bc_referenciaContainerData", Gridfacturaelectronica_bc_referenciaContainer.ToJavascriptSource());
+				}
+				if ( context.isAjaxRequest( ) )
+				{
+					GxWebStd.gx_hidden_field( context, "Gridfacturaelectronica_bc_referenciaContainerDataV", Gridfacturaelectronica_bc_referenciaContainer.GridValuesHidden());
+				}
+				else
+				{
+					context.WriteHtmlText( "<input type=\"hidden\" name=\"Gridfacturaelectronica_bc_referenciaContainerDataV\" value='"+Gridfacturaelectronica_bc_referenciaContainer.GridValuesHidden()+"'/>") ;
+				}
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecabtmstfirma_Internalname, "A-1-Fecha Hora Firma", "", "", lblTextblockfecabtmstfirma_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 485,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECabTmstFirma_Internalname, context.localUtil.TToC( DateTimeUtil.Server2webcli( A102FECabTmstFirma), 10, 8, 0, 3, "/", ":", " "), context.localUtil.Format( DateTimeUtil.Server2webcli( A102FECabTmstFirma), "99/99/99 99:99"), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+";gx.evt.onblur(485);\"", "", "", "", "", "", edtFECabTmstFirma_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECabTmstFirma_Enabled, 0, "text", "", 19, "chr", 1, "row", 19, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecabestadofactura_Internalname, "FECab Estado Factura", "", "", lblTextblockfecabestadofactura_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* ComboBox */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 490,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_combobox_ctrl1( context, cmbFECabEstadoFactura, StringUtil.RTrim( A103FECabEstadoFactura), cmbFECabEstadoFactura_Jsonclick, TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+";gx.evt.onblur(490);\"", StyleString, ClassString, 1, cmbFECabEstadoFactura.Enabled, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecabfecharesumen_Internalname, "Fecha para Resúmen (Fecha Firma en CFE, Fecha Factura para CFC)", "", "", lblTextblockfecabfecharesumen_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 495,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECabFechaResumen_Internalname, context.localUtil.Format(A104FECabFechaResumen, "99/99/99"), context.localUtil.Format(A104FECabFechaResumen, "99/99/99"), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+";gx.evt.onblur(495);\"", "", "", "", "", "", edtFECabFechaResumen_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECabFechaResumen_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecaednro_Internalname, "FECAEDnro", "", "", lblTextblockfecaednro_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 500,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECAEDnro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A105FECAEDnro), 7, 0, ",", "")), ((edtFECAEDnro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A105FECAEDnro), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A105FECAEDnro), "ZZZZZZ9")), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+"gx.num.valid_integer( this,'.');;gx.evt.onblur(500);\"", "", "", "", "", "", edtFECAEDnro_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECAEDnro_Enabled, 0, "text", "", 7, "chr", 1, "row", 7, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecaehnro_Internalname, "FECAEHnro", "", "", lblTextblockfecaehnro_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 505,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECAEHnro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A106FECAEHnro), 7, 0, ",", "")), ((edtFECAEHnro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A106FECAEHnro), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A106FECAEHnro), "ZZZZZZ9")), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+"gx.num.valid_integer( this,'.');;gx.evt.onblur(505);\"", "", "", "", "", "", edtFECAEHnro_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECAEHnro_Enabled, 0, "text", "", 7, "chr", 1, "row", 7, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecaena_Internalname, "FECAENA", "", "", lblTextblockfecaena_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 510,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECAENA_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A107FECAENA), 11, 0, ",", "")), ((edtFECAENA_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A107FECAENA), "ZZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A107FECAENA), "ZZZZZZZZZZ9")), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+"gx.num.valid_integer( this,'.');;gx.evt.onblur(510);\"", "", "", "", "", "", edtFECAENA_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECAENA_Enabled, 0, "text", "", 11, "chr", 1, "row", 11, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecaefa_Internalname, "FECAEFA", "", "", lblTextblockfecaefa_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 515,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECAEFA_Internalname, context.localUtil.Format(A108FECAEFA, "99/99/99"), context.localUtil.Format(A108FECAEFA, "99/99/99"), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+";gx.evt.onblur(515);\"", "", "", "", "", "", edtFECAEFA_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECAEFA_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecaefvd_Internalname, "FECAEFVD", "", "", lblTextblockfecaefvd_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 520,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECAEFVD_Internalname, context.localUtil.Format(A109FECAEFVD, "99/99/99"), context.localUtil.Format(A109FECAEFVD, "99/99/99"), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+";gx.evt.onblur(520);\"", "", "", "", "", "", edtFECAEFVD_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECAEFVD_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfeerror_Internalname, "FEError", "", "", lblTextblockfeerror_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Multiple line edit */
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_html_textarea( context, edtFEError_Internalname, StringUtil.RTrim( A154FEError), "", StyleString, ClassString, 1, edtFEError_Enabled, 80, 4, 2097152, true, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfelinkqr_Internalname, "FELINKQR", "", "", lblTextblockfelinkqr_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Multiple line edit */
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_html_textarea( context, edtFELINKQR_Internalname, StringUtil.RTrim( A155FELINKQR), "", StyleString, ClassString, 1, edtFELINKQR_Enabled, 80, 4, 2097152, true, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfexmlfirmadosinsobre_Internalname, "FEXMLFirmado Sin Sobre", "", "", lblTextblockfexmlfirmadosinsobre_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Multiple line edit */
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_html_textarea( context, edtFEXMLFirmadoSinSobre_Internalname, A156FEXMLFirmadoSinSobre, "", StyleString, ClassString, 1, edtFEXMLFirmadoSinSobre_Enabled, 80, 4, 2097152, true, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblocksobreid_Internalname, "Sobre Id", "", "", lblTextblocksobreid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 540,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtSobreId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A157SobreId), 4, 0, ",", "")), ((edtSobreId_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A157SobreId), "ZZZ9")) : context.localUtil.Format( (decimal)(A157SobreId), "ZZZ9")), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+"gx.num.valid_integer( this,'.');;gx.evt.onblur(540);\"", "", "", "", "", "", edtSobreId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSobreId_Enabled, 0, "text", "", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "", "right", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfeadenda_Internalname, "FEAdenda", "", "", lblTextblockfeadenda_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Multiple line edit */
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_html_textarea( context, edtFEAdenda_Internalname, StringUtil.RTrim( A179FEAdenda), "", StyleString, ClassString, 1, edtFEAdenda_Enabled, 80, 4, 2097152, true, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td class=\"td5\"  style=\"vertical-align:top\">") ;
+				/* Text block */
+				ClassString = "TextBlock";
+				StyleString = "";
+				GxWebStd.gx_label_ctrl( context, lblTextblockfecorreoreceptor_Internalname, "FECorreo Receptor", "", "", lblTextblockfecorreoreceptor_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Single line edit */
+				TempTags = "  " + "onfocus=\"" + "gx.evt.onfocus(this, 550,'',false,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_single_line_edit( context, edtFECorreoReceptor_Internalname, StringUtil.RTrim( A180FECorreoReceptor), StringUtil.RTrim( A180FECorreoReceptor), TempTags+" "+"onchange=\""+"gx.evt.onchange(this)"+"\" "+" "+"onblur=\""+";gx.evt.onblur(550);\"", "", "", "", "", "", edtFECorreoReceptor_Jsonclick, 0, ClassString, StyleString, "", 1, edtFECorreoReceptor_Enabled, 0, "text", "", 80, "chr", 1, "row", 80, 0, 0, 0, 1, -1, true, "", "left", "HLP_FacturaElectronica_BC.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				/* End of table */
+				context.WriteHtmlText( "</table>") ;
+				wb_table4_34_011e( true) ;
+			}
 		}
 	}
 }

@@ -140,7 +140,13 @@ namespace GeneXus.WebControls
          if (i >= 0) Hidden[i] = kv; else Hidden.Add(kv);
       }
       // The sub-grid is copied as it is now: its container is refilled for the next parent row.
-      public void AddGrid(string name, GXWebGrid grid) { Grids.Add(new KeyValuePair<string, GXWebGrid>(name, grid.Snapshot())); }
+      // A second copy under the same name replaces the first.
+      public void AddGrid(string name, GXWebGrid grid)
+      {
+         int i = Grids.FindIndex(g => g.Key == name);
+         var kv = new KeyValuePair<string, GXWebGrid>(name, grid.Snapshot());
+         if (i >= 0) Grids[i] = kv; else Grids.Add(kv);
+      }
 
       public string ToJSonString()
       {

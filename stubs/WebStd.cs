@@ -90,5 +90,103 @@ namespace GeneXus.Programs
             if (sendHidden) gx_hidden_field(context, ctrlName, value);
          }
       }
+
+      // A table: its id, class, border, padding, spacing and style; the caller writes the rows.
+      public static void gx_table_start(IGxContext context, string internalName, string tooltip, string cls, int border, int cellpadding, int cellspacing, string style)
+      {
+         var sb = new StringBuilder("<table id=\"").Append(Enc(internalName)).Append("\" class=\"").Append(Enc(cls)).Append('"');
+         if (!string.IsNullOrEmpty(tooltip)) sb.Append(" title=\"").Append(Enc(tooltip)).Append('"');
+         sb.Append(" border=\"").Append(border).Append("\" cellpadding=\"").Append(cellpadding).Append("\" cellspacing=\"").Append(cellspacing).Append('"');
+         if (!string.IsNullOrEmpty(style)) sb.Append(" style=\"").Append(Enc(style)).Append('"');
+         context.WriteHtmlText(sb.Append('>').ToString());
+      }
+
+      // An image. With an event name (and enabled) it is a button: the client script posts the
+      // event name in _EventName when it is clicked. A link makes it a link.
+      public static void gx_bitmap(IGxContext context, string internalName, string imageURL, string linkURL, string alt, int visible, int enabled, string eventName, string jsonclick, string style, string cls, string callerPgm)
+      {
+         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
+         var sb = new StringBuilder("<img id=\"").Append(Enc(internalName)).Append("\" src=\"").Append(Enc(context.convertURL(imageURL)))
+            .Append("\" alt=\"").Append(Enc(alt)).Append("\" title=\"").Append(Enc(alt)).Append("\" class=\"").Append(Enc(cls)).Append('"');
+         if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+         if (enabled != 0 && !string.IsNullOrEmpty(eventName)) sb.Append(" data-gx-evt=\"").Append(Enc(eventName)).Append('"');
+         sb.Append("/>");
+         string html = sb.ToString();
+         if (!string.IsNullOrEmpty(StringUtil.RTrim(linkURL))) html = "<a href=\"" + Enc(linkURL) + "\">" + html + "</a>";
+         context.WriteHtmlText(html);
+      }
+
+      // A button that posts its event name in _EventName (through the client script).
+      public static void gx_button_ctrl(IGxContext context, string internalName, string caption, string tooltip, string eventName, string jsonclick, int visible, int enabled, string style, string cls, string callerPgm)
+      {
+         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
+         var sb = new StringBuilder("<input type=\"button\" id=\"").Append(Enc(internalName)).Append("\" name=\"").Append(Enc(internalName))
+            .Append("\" value=\"").Append(Enc(caption)).Append("\" title=\"").Append(Enc(tooltip)).Append("\" class=\"").Append(Enc(cls)).Append('"');
+         if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+         if (enabled == 0) sb.Append(" disabled=\"disabled\"");
+         if (!string.IsNullOrEmpty(eventName)) sb.Append(" data-gx-evt=\"").Append(Enc(eventName)).Append('"');
+         context.WriteHtmlText(sb.Append("/>").ToString());
+      }
+
+      // A combo box named combo.Name with its items; value picks the item whose trimmed value
+      // matches. Disabled: the item text in a span and the value in a hidden input.
+      public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string jsonclick, string tags, string style, string cls, int visible, int enabled, string callerPgm)
+      {
+         combo.CurrentValue = value;
+         string cur = (combo.CurrentValue ?? "").Trim();
+         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
+         if (enabled != 0)
+         {
+            var sb = new StringBuilder("<select id=\"").Append(Enc(combo.Name)).Append("\" name=\"").Append(Enc(combo.Name)).Append("\" class=\"").Append(Enc(cls)).Append('"');
+            if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+            if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
+            sb.Append('>');
+            for (int i = 1; i <= combo.ItemCount; i++)
+            {
+               string v = combo.getItemValue(i);
+               sb.Append("<option value=\"").Append(Enc(v)).Append('"').Append(v.Trim() == cur ? " selected=\"selected\"" : "").Append('>')
+                 .Append(HttpUtility.HtmlEncode(combo.getItemText(i))).Append("</option>");
+            }
+            context.WriteHtmlText(sb.Append("</select>").ToString());
+         }
+         else
+         {
+            string text = "";
+            for (int i = 1; i <= combo.ItemCount; i++) if (combo.getItemValue(i).Trim() == cur) text = combo.getItemText(i);
+            context.WriteHtmlText("<span id=\"span_" + Enc(combo.Name) + "\" class=\"Readonly" + Enc(cls) + "\"" + (st.Length > 0 ? " style=\"" + Enc(st.TrimStart(';')) + "\"" : "") + ">" + HttpUtility.HtmlEncode(text) + "</span>");
+            gx_hidden_field(context, combo.Name, value);
+         }
+      }
+
+      // A multi-line edit of cols x rows characters. Disabled: the text in a span and (sendHidden)
+      // the value in a hidden input.
+      public static void gx_html_textarea(IGxContext context, string internalName, string value, string tags, string style, string cls, int visible, int enabled, int cols, int rows, int length, bool sendHidden, string callerPgm)
+      {
+         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
+         if (enabled != 0)
+         {
+            var sb = new StringBuilder("<textarea id=\"").Append(Enc(internalName)).Append("\" name=\"").Append(Enc(internalName))
+               .Append("\" cols=\"").Append(cols).Append("\" rows=\"").Append(rows).Append("\" maxlength=\"").Append(length).Append("\" class=\"").Append(Enc(cls)).Append('"');
+            if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+            if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
+            context.WriteHtmlText(sb.Append('>').Append(HttpUtility.HtmlEncode(value ?? "")).Append("</textarea>").ToString());
+         }
+         else
+         {
+            context.WriteHtmlText("<span id=\"span_" + Enc(internalName) + "\" class=\"Readonly" + Enc(cls) + "\" style=\"white-space:pre-wrap;" + Enc(st.TrimStart(';')) + "\">" + HttpUtility.HtmlEncode(value ?? "") + "</span>");
+            if (sendHidden) gx_hidden_field(context, internalName, value);
+         }
+      }
+
+      // The message viewer: the request's messages, errors (type 1) and the others.
+      public static void gx_msg_list(IGxContext context, string internalName, int displayMode, string style, string cls, string callerPgm)
+      {
+         var sb = new StringBuilder("<div id=\"").Append(Enc(string.IsNullOrEmpty(internalName) ? "gxErrorViewer" : internalName)).Append("\" class=\"").Append(Enc(cls)).Append('"');
+         if (!string.IsNullOrEmpty(style)) sb.Append(" style=\"").Append(Enc(style)).Append('"');
+         sb.Append('>');
+         foreach (var m in context.GX_msglist.Items)
+            sb.Append("<span class=\"").Append(m.Type == 1 ? "gx-error-message" : "gx-warning-message").Append("\">").Append(HttpUtility.HtmlEncode(m.Description)).Append("</span><br/>");
+         context.WriteHtmlText(sb.Append("</div>").ToString());
+      }
    }
 }
