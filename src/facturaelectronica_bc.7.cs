@@ -298,6 +298,11 @@ namespace GeneXus.Programs
             Gx_mode = sMode1;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
          }
+         /* A level's rows set IsConfirmed as they pass; any error leaves the post unconfirmed. */
+         if ( AnyError != 0 )
+         {
+            IsConfirmed = 0;
+         }
       }
 
       protected void ResetCaption010( )

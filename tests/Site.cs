@@ -37,11 +37,24 @@ namespace FacturaElectronica_BC.Tests
       }
       public override byte[] GetPreloadedEntityBody() { return body; }
       public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+      // The test's folder is the application's root ("/").
+      public override string MapPath(string virtualPath)
+      {
+         return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (virtualPath ?? "").TrimStart('~', '/').Replace('/', Path.DirectorySeparatorChar));
+      }
    }
 
    static class Site
    {
       public const string Db = "Host=127.0.0.1;Port=5432;Database=facturaelectronica;Username=fe;Password=fe";
+
+      // The ASP.NET host sets these on the application's domain; without them the web
+      // configuration system (reached by ConfigurationManager) cannot map the request's path.
+      static Site()
+      {
+         AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+         AppDomain.CurrentDomain.SetData(".appVPath", "/");
+      }
 
       public static string Get(string query = "") { return Run(query, null); }
 
