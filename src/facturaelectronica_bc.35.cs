@@ -57,6 +57,7 @@ namespace GeneXus.Programs {
       protected void INITTRN( )
       {
          initialize_properties( ) ;
+         init_web_controls( ) ;
          gxfirstwebparm = GetNextPar( );
          if ( StringUtil.StrCmp(gxfirstwebparm, "gxLoad_13") == 0 )
          {
@@ -247,7 +248,6 @@ namespace GeneXus.Programs {
             Valid_Fecabid( A1EmpresaId, A2FEFechaAlta, A3FECabId, cmbFEIDDocTipoCFE, A5FEIDDocSerie, A6FEIDDocNro, A7FEIDDocFchEmis, A8FEIDDocTipoTraslado, A9FEIDDocPeriodoDesde, A10FEIDDocPeriodoHasta, A11FEIDDocMntBruto, cmbFEIDDocFmaPago, A13FEIDDocFchVenc, A14FEEMIRUCEmisor, A15FEEMIRznSoc, A16FEEMINomComercial, A17FEEMIGiroEmis, A19FEEMICorreoEmisor, A20FEEMIEmiSucursal, A21FEEMICdgDGISucur, A22FEEMIDomFiscal, A23FEEMICiudad, A24FEEMIDepartamento, cmbFERECTipoDocRecep, A26FERECCodPaisRecep, A27FERECDocRecep, A28FERECRznSocRecep, A29FERECDirRecep, A30FERECCiudadRecep, A31FERECDeptoRecep, A32FERECCP, A33FERECInfoAdicional, A34FETOTTpoMoneda, A35FETOTTpoCambio, A36FETOTMntNoGrv, A37FETOTMntExpoyAsim, A38FETOTMntImpuestoPerc, A39FETOTMntIVaenSusp, A40FETOTMntNetoIvaTasaMin, A41FETOTMntNetoIVATasaBasica, A42FETOTMntNetoIVAOtra, A43FETOTIVATasaMin, A44FETOTIVATasaBasica, A45FETOTMntIVATasaMin, A46FETOTMntIVATasaBasica, A47FETOTMntIVAOtra, A48FETOTMntTotal, A49FETOTMntTotRetenido, A50FETOTCantLinDet, A51SucursalId, A54FETOTMontoNF, A55FETOTMntPagar, A102FECabTmstFirma, cmbFECabEstadoFactura, A104FECabFechaResumen, A105FECAEDnro, A106FECAEHnro, A107FECAENA, A108FECAEFA, A109FECAEFVD, A154FEError, A155FELINKQR, A156FEXMLFirmadoSinSobre, A157SobreId, A179FEAdenda, A180FECorreoReceptor) ;
             return  ;
          }
-         init_web_controls( ) ;
          GX_FocusControl = edtEmpresaId_Internalname;
       }
 
