@@ -1,6 +1,7 @@
 #!/bin/bash
 # Builds the program, starts PostgreSQL, fastcgi-mono-server4 and nginx on 127.0.0.1, prints the
-# URL and runs until stopped (Ctrl-C or SIGTERM), then ends the processes it started by their ids.
+# URL and runs until stopped (Ctrl-C or SIGTERM), then ends the processes it started by their ids
+# and stops PostgreSQL.
 set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
 SITE=$ROOT/site
@@ -46,7 +47,7 @@ fastcgi-mono-server4 /applications=/:"$SITE"/ /socket=tcp:127.0.0.1:9000 > "$RUN
 FCGI=$!
 nginx -c "$RUNDIR/nginx.conf" > "$RUNDIR/nginx.log" 2>&1 &
 NGX=$!
-stop() { kill $NGX $FCGI 2>/dev/null; wait $NGX $FCGI 2>/dev/null; echo "stopped"; exit 0; }
+stop() { set +e; kill $NGX $FCGI 2>/dev/null; wait $NGX $FCGI 2>/dev/null; bash "$ROOT/db/start.sh" stop; echo "stopped"; exit 0; }
 trap stop INT TERM
 echo "FacturaElectronica_BC: http://127.0.0.1:8080/facturaelectronica_bc.aspx  (Ctrl-C stops)"
 wait
