@@ -244,8 +244,6 @@ namespace GeneXus.Programs {
          standaloneStartupServer( ) ;
          disable_std_buttons( ) ;
          enableDisable( ) ;
-         /* The master page does not dispatch again (StartEventDispatches), so events run once. */
-         Process( ) ;
       }
 
       /// <summary>

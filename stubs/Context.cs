@@ -25,7 +25,6 @@ namespace GeneXus.Application
       short wbHandled { get; set; }
       short wbGlbDoneStart { get; set; }
       StringBuilder Output { get; }
-      string ContentType { get; }
       string GetMessage(string id, string lang);
       string GetMessage(string id, object[] args);
       void WriteHtmlText(string text);
@@ -72,8 +71,6 @@ namespace GeneXus.Application
       public short wbGlbDoneStart { get; set; }
       // Everything written for this request and not yet flushed to the HTTP response.
       public StringBuilder Output { get; } = new StringBuilder();
-      public string ContentType { get; private set; } = "text/html";
-      public string Theme { get; set; } = "Carmine";
 
       static readonly Dictionary<string, string> Messages = new Dictionary<string, string>
       {
@@ -112,13 +109,12 @@ namespace GeneXus.Application
       public string BuildHTMLColor(int color) { return "#" + (color & 0xFFFFFF).ToString("X6"); }
       public string convertURL(string file) { return file ?? ""; }
       public string GetBuildNumber(int build) { return build.ToString(); }
-      public string GetTheme() { return Theme; }
+      public string GetTheme() { return "Carmine"; }
       public string GetRequestMethod() { return (HttpContext?.Request.HttpMethod ?? "GET").ToUpperInvariant(); }
       public bool isAjaxRequest() { return AjaxCallMode; }
       public bool isSmartDevice() { return false; }
       public byte ResponseContentType(string type)
       {
-         ContentType = type;
          try
          {
             if (HttpContext == null) return 0;
@@ -176,14 +172,11 @@ namespace GeneXus.Application
    {
       public List<msglistItem> Items { get; } = new List<msglistItem>();
       public int DisplayMode { get; set; }
-      public int Count => Items.Count;
       public void addItem(string text, int type, string att) { addItem(text, "", type, att); }
       public void addItem(string text, string id, int type, string att)
       {
          Items.Add(new msglistItem { Id = id ?? "", Description = text ?? "", Type = type, Att = att ?? "" });
       }
-      public string getItemText(int i) { return i >= 1 && i <= Items.Count ? Items[i - 1].Description : ""; }
-      public void Clear() { Items.Clear(); }
       // [{"id":"ForeignKeyNotFound","text":"No existe 'Empresa'.","type":1,"att":"EMPRESAID"}, ...]
       public string ToJavascriptSource()
       {
@@ -221,30 +214,6 @@ namespace GeneXus.Http
       public void ajax_rsp_assign_hidden(string name, string value) { HiddenValues[name] = value; }
       // Hidden fields written while a row is open belong to that row (null closes the scope).
       public void ajax_sending_grid_row(GXWebRow row) { CurrentRow = row; }
-
-      public string ToJSonString()
-      {
-         var sb = new StringBuilder("{\"attributes\":{");
-         bool first = true;
-         foreach (var kv in Attributes) { if (!first) sb.Append(','); first = false; sb.Append(GxJson.Str(kv.Key)).Append(':').Append(GxJson.Value(kv.Value)); }
-         sb.Append("},\"hidden\":{");
-         first = true;
-         foreach (var kv in HiddenValues) { if (!first) sb.Append(','); first = false; sb.Append(GxJson.Str(kv.Key)).Append(':').Append(GxJson.Str(kv.Value)); }
-         sb.Append("},\"props\":{");
-         first = true;
-         foreach (var c in Properties)
-         {
-            if (!first) sb.Append(','); first = false;
-            sb.Append(GxJson.Str(c.Key)).Append(":{");
-            bool f2 = true;
-            foreach (var kv in c.Value) { if (!f2) sb.Append(','); f2 = false; sb.Append(GxJson.Str(kv.Key)).Append(':').Append(GxJson.Str(kv.Value)); }
-            sb.Append('}');
-         }
-         sb.Append("},\"grids\":{");
-         first = true;
-         foreach (var kv in Grids) { if (!first) sb.Append(','); first = false; sb.Append(GxJson.Str(kv.Key)).Append(':').Append(GxJson.Value(kv.Value)); }
-         return sb.Append("}}").ToString();
-      }
    }
 }
 

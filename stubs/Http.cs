@@ -102,12 +102,6 @@ namespace GeneXus.Http
 
       public GXMasterPage MasterPageObj { get; set; }
 
-      // Events run once per request. The generated ExecuteStartEvent calls standaloneStartup, which
-      // ends with Process() (the event dispatch on a POST); so by default the master page does NOT
-      // call DispatchEvents() again. A data area whose start event does not dispatch sets this to
-      // false, and the master page then calls DispatchEvents() after ExecuteStartEvent() on a POST.
-      public bool StartEventDispatches { get; set; } = true;
-
       public virtual void initialize() { }
       public virtual void initialize_properties() { }
       public virtual short ExecuteStartEvent() { return 0; }
@@ -133,7 +127,7 @@ namespace GeneXus.Http
       public virtual void ExecuteMasterPage(GXDataArea page)
       {
          page.ExecuteStartEvent();
-         if (!page.StartEventDispatches && page.context.GetRequestMethod() == "POST") page.DispatchEvents();
+         if (page.context.GetRequestMethod() == "POST") page.DispatchEvents();
          if (page.context.wbHandled == 1) return; // an answer was already written
          page.RenderHtmlHeaders();
          page.RenderHtmlOpenForm();

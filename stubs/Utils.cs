@@ -209,42 +209,22 @@ namespace GeneXus.Utils
          return sb.ToString();
       }
 
-      // Date picture formats: 0 ANSI yyyy/MM/dd, 1 MM/dd/yy, 2 dd/MM/yy, 3 MM/dd/yyyy,
-      // 4 dd/MM/yyyy, 5 yy/MM/dd, 6 yyyy/MM/dd. Order letters and year digits for each.
-      static void PicOrder(int picFmt, out string order, out int yearDigits)
-      {
-         switch (picFmt)
-         {
-            case 1: order = "MDY"; yearDigits = 2; break;
-            case 2: order = "DMY"; yearDigits = 2; break;
-            case 3: order = "MDY"; yearDigits = 4; break;
-            case 4: order = "DMY"; yearDigits = 4; break;
-            case 5: order = "YMD"; yearDigits = 2; break;
-            default: order = "YMD"; yearDigits = 4; break;
-         }
-      }
+      // Date picture formats: 2 dd/MM/yy (what the user types), anything else ANSI yyyy/MM/dd.
+      static string Order(int picFmt) { return picFmt == 2 ? "DMY" : "YMD"; }
 
-      static string DatePart(DateTime d, string order, int yearDigits, string sep)
+      static string DatePart(DateTime d, string order, string sep)
       {
          var parts = new List<string>();
          foreach (char c in order)
-            parts.Add(c == 'Y' ? (yearDigits == 4 ? d.Year.ToString("0000") : (d.Year % 100).ToString("00"))
+            parts.Add(c == 'Y' ? (order == "YMD" ? d.Year.ToString("0000") : (d.Year % 100).ToString("00"))
                      : c == 'M' ? d.Month.ToString("00") : d.Day.ToString("00"));
-         return string.Join(sep, parts);
-      }
-
-      static string BlankDate(string order, int yearDigits, string sep)
-      {
-         var parts = new List<string>();
-         foreach (char c in order) parts.Add(new string(' ', c == 'Y' ? yearDigits : 2));
          return string.Join(sep, parts);
       }
 
       public string DToC(DateTime d, int picFmt, string sep)
       {
-         string order; int yd;
-         PicOrder(picFmt, out order, out yd);
-         return d == DateTime.MinValue ? BlankDate(order, yd, sep ?? "/") : DatePart(d, order, yd, sep ?? "/");
+         string order = Order(picFmt);
+         return d == DateTime.MinValue ? (order == "YMD" ? "    /  /  " : "  /  /  ").Replace("/", sep ?? "/") : DatePart(d, order, sep ?? "/");
       }
 
       static int FullYear(int y, int digits) { return digits <= 2 ? (y < 50 ? 2000 + y : 1900 + y) : y; }
@@ -274,51 +254,19 @@ namespace GeneXus.Utils
          return true;
       }
 
-      public DateTime CToD(string s, int picFmt)
-      {
-         string order; int yd; DateTime d;
-         PicOrder(picFmt, out order, out yd);
-         return TryParse(s, order, false, out d) ? d : DateTime.MinValue;
-      }
-
-      public int VCDate(string s, int picFmt)
-      {
-         string order; int yd; DateTime d;
-         PicOrder(picFmt, out order, out yd);
-         return TryParse(s, order, false, out d) ? 1 : 0;
-      }
-
+      public DateTime CToD(string s, int picFmt) { DateTime d; return TryParse(s, Order(picFmt), false, out d) ? d : DateTime.MinValue; }
+      public int VCDate(string s, int picFmt) { DateTime d; return TryParse(s, Order(picFmt), false, out d) ? 1 : 0; }
       // The application's date-time format: day/month/year [hh:mm[:ss]].
       public DateTime CToT(string s) { return CToT(s, 2); }
-      public DateTime CToT(string s, int picFmt)
-      {
-         string order; int yd; DateTime d;
-         PicOrder(picFmt, out order, out yd);
-         return TryParse(s, order, true, out d) ? d : DateTime.MinValue;
-      }
+      public DateTime CToT(string s, int picFmt) { DateTime d; return TryParse(s, Order(picFmt), true, out d) ? d : DateTime.MinValue; }
+      public int VCDateTime(string s, int picFmt, int ampm) { DateTime d; return TryParse(s, Order(picFmt), true, out d) ? 1 : 0; }
 
-      public int VCDateTime(string s, int picFmt, int ampm)
-      {
-         string order; int yd; DateTime d;
-         PicOrder(picFmt, out order, out yd);
-         return TryParse(s, order, true, out d) ? 1 : 0;
-      }
-
-      // dateFmt: 0 ANSI, 1 YMD, 2 MDY, 3 DMY; dateLen 10 gives a 4-digit year, 8 a 2-digit one;
-      // timeLen 8 hh:mm:ss, 5 hh:mm, 0 no time. MinValue gives "".
+      // dateFmt: 3 DMY, anything else ANSI; 24-hour hh:mm:ss (timeLen 8) or hh:mm. MinValue gives "".
       public string TToC(DateTime d, int dateLen, int timeLen, int ampm, int dateFmt, string dateSep, string timeSep, string dtSep)
       {
          if (d == DateTime.MinValue) return "";
-         string order = dateFmt == 2 ? "MDY" : dateFmt == 3 ? "DMY" : "YMD";
-         string res = dateLen > 0 ? DatePart(d, order, dateLen >= 10 ? 4 : 2, dateSep ?? "/") : "";
-         if (timeLen > 0)
-         {
-            int h = d.Hour; string suffix = "";
-            if (ampm == 1) { suffix = h < 12 ? " AM" : " PM"; h = h % 12 == 0 ? 12 : h % 12; }
-            string t = h.ToString("00") + timeSep + d.Minute.ToString("00") + (timeLen >= 8 ? timeSep + d.Second.ToString("00") : "");
-            res = (res.Length > 0 ? res + dtSep : "") + t + suffix;
-         }
-         return res;
+         string t = d.Hour.ToString("00") + timeSep + d.Minute.ToString("00") + (timeLen >= 8 ? timeSep + d.Second.ToString("00") : "");
+         return (dateFmt == 3 ? d.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace("/", dateSep) : DatePart(d, "YMD", dateSep)) + dtSep + t;
       }
 
       public DateTime YMDToD(int y, int m, int d)
@@ -346,7 +294,6 @@ namespace GeneXus.Utils
    {
       readonly List<string> items = new List<string>();
       public int Count => items.Count;
-      public void Add(string s) { items.Add(s ?? ""); }
       public string Item(int i) { return i >= 1 && i <= items.Count ? items[i - 1] : ""; }
    }
 
@@ -354,10 +301,7 @@ namespace GeneXus.Utils
    public class GxUnknownObjectCollection : IGxJSONAble
    {
       readonly List<object> items = new List<object>();
-      public int Count => items.Count;
       public void Add(object o) { items.Add(o); }
-      public object Item(int i) { return i >= 1 && i <= items.Count ? items[i - 1] : null; }
-      public void Clear() { items.Clear(); }
       public string ToJSonString()
       {
          var sb = new StringBuilder("[");

@@ -43,7 +43,6 @@ namespace GeneXus.WebControls
       }
       public string getItemValue(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Key : ""; }
       public string getItemText(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Value : ""; }
-      public void removeAllItems() { items.Clear(); }
 
       int IndexOf(string value)
       {

@@ -11,6 +11,12 @@ namespace GeneXus.Programs
    public static class GxWebStd
    {
       static string Enc(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+      // The style attribute of a control: its style, hidden when not visible ("" when empty).
+      static string StyleAttr(string style, int visible)
+      {
+         string st = ((style ?? "") + (visible == 0 ? ";display:none" : "")).TrimStart(';');
+         return st.Length > 0 ? " style=\"" + Enc(st) + "\"" : "";
+      }
 
       // Inside an ajax_sending_grid_row scope the value belongs to that row; in an Ajax entry it is
       // recorded for the answer; on a full page it is written as a hidden input.
@@ -49,9 +55,7 @@ namespace GeneXus.Programs
       // A text block: a span with the caption (format 0 text, 1 raw HTML), optionally a link.
       public static void gx_label_ctrl(IGxContext context, string internalName, string caption, string linkURL, string linkTarget, string jsonclick, string eventName, string style, string cls, int jsCode, string tags, int visible, int enabled, int format, string callerPgm)
       {
-         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
-         var sb = new StringBuilder("<span id=\"").Append(Enc(internalName)).Append("\" class=\"").Append(Enc(cls)).Append('"');
-         if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st)).Append('"');
+         var sb = new StringBuilder("<span id=\"").Append(Enc(internalName)).Append("\" class=\"").Append(Enc(cls)).Append('"').Append(StyleAttr(style, visible));
          if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
          sb.Append('>');
          string text = format == 1 ? caption ?? "" : HttpUtility.HtmlEncode(caption ?? "");
@@ -105,10 +109,8 @@ namespace GeneXus.Programs
       // event name in _EventName when it is clicked. A link makes it a link.
       public static void gx_bitmap(IGxContext context, string internalName, string imageURL, string linkURL, string alt, int visible, int enabled, string eventName, string jsonclick, string style, string cls, string callerPgm)
       {
-         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
          var sb = new StringBuilder("<img id=\"").Append(Enc(internalName)).Append("\" src=\"").Append(Enc(context.convertURL(imageURL)))
-            .Append("\" alt=\"").Append(Enc(alt)).Append("\" title=\"").Append(Enc(alt)).Append("\" class=\"").Append(Enc(cls)).Append('"');
-         if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+            .Append("\" alt=\"").Append(Enc(alt)).Append("\" title=\"").Append(Enc(alt)).Append("\" class=\"").Append(Enc(cls)).Append('"').Append(StyleAttr(style, visible));
          if (enabled != 0 && !string.IsNullOrEmpty(eventName)) sb.Append(" data-gx-evt=\"").Append(Enc(eventName)).Append('"');
          sb.Append("/>");
          string html = sb.ToString();
@@ -119,10 +121,8 @@ namespace GeneXus.Programs
       // A button that posts its event name in _EventName (through the client script).
       public static void gx_button_ctrl(IGxContext context, string internalName, string caption, string tooltip, string eventName, string jsonclick, int visible, int enabled, string style, string cls, string callerPgm)
       {
-         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
          var sb = new StringBuilder("<input type=\"button\" id=\"").Append(Enc(internalName)).Append("\" name=\"").Append(Enc(internalName))
-            .Append("\" value=\"").Append(Enc(caption)).Append("\" title=\"").Append(Enc(tooltip)).Append("\" class=\"").Append(Enc(cls)).Append('"');
-         if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+            .Append("\" value=\"").Append(Enc(caption)).Append("\" title=\"").Append(Enc(tooltip)).Append("\" class=\"").Append(Enc(cls)).Append('"').Append(StyleAttr(style, visible));
          if (enabled == 0) sb.Append(" disabled=\"disabled\"");
          if (!string.IsNullOrEmpty(eventName)) sb.Append(" data-gx-evt=\"").Append(Enc(eventName)).Append('"');
          context.WriteHtmlText(sb.Append("/>").ToString());
@@ -134,11 +134,9 @@ namespace GeneXus.Programs
       {
          combo.CurrentValue = value;
          string cur = (combo.CurrentValue ?? "").Trim();
-         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
          if (enabled != 0)
          {
-            var sb = new StringBuilder("<select id=\"").Append(Enc(combo.Name)).Append("\" name=\"").Append(Enc(combo.Name)).Append("\" class=\"").Append(Enc(cls)).Append('"');
-            if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+            var sb = new StringBuilder("<select id=\"").Append(Enc(combo.Name)).Append("\" name=\"").Append(Enc(combo.Name)).Append("\" class=\"").Append(Enc(cls)).Append('"').Append(StyleAttr(style, visible));
             if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
             sb.Append('>');
             for (int i = 1; i <= combo.ItemCount; i++)
@@ -153,7 +151,7 @@ namespace GeneXus.Programs
          {
             string text = "";
             for (int i = 1; i <= combo.ItemCount; i++) if (combo.getItemValue(i).Trim() == cur) text = combo.getItemText(i);
-            context.WriteHtmlText("<span id=\"span_" + Enc(combo.Name) + "\" class=\"Readonly" + Enc(cls) + "\"" + (st.Length > 0 ? " style=\"" + Enc(st.TrimStart(';')) + "\"" : "") + ">" + HttpUtility.HtmlEncode(text) + "</span>");
+            context.WriteHtmlText("<span id=\"span_" + Enc(combo.Name) + "\" class=\"Readonly" + Enc(cls) + "\"" + StyleAttr(style, visible) + ">" + HttpUtility.HtmlEncode(text) + "</span>");
             gx_hidden_field(context, combo.Name, value);
          }
       }
@@ -162,18 +160,16 @@ namespace GeneXus.Programs
       // the value in a hidden input.
       public static void gx_html_textarea(IGxContext context, string internalName, string value, string tags, string style, string cls, int visible, int enabled, int cols, int rows, int length, bool sendHidden, string callerPgm)
       {
-         string st = (style ?? "") + (visible == 0 ? ";display:none" : "");
          if (enabled != 0)
          {
             var sb = new StringBuilder("<textarea id=\"").Append(Enc(internalName)).Append("\" name=\"").Append(Enc(internalName))
-               .Append("\" cols=\"").Append(cols).Append("\" rows=\"").Append(rows).Append("\" maxlength=\"").Append(length).Append("\" class=\"").Append(Enc(cls)).Append('"');
-            if (st.Length > 0) sb.Append(" style=\"").Append(Enc(st.TrimStart(';'))).Append('"');
+               .Append("\" cols=\"").Append(cols).Append("\" rows=\"").Append(rows).Append("\" maxlength=\"").Append(length).Append("\" class=\"").Append(Enc(cls)).Append('"').Append(StyleAttr(style, visible));
             if (!string.IsNullOrEmpty(tags)) sb.Append(' ').Append(tags);
             context.WriteHtmlText(sb.Append('>').Append(HttpUtility.HtmlEncode(value ?? "")).Append("</textarea>").ToString());
          }
          else
          {
-            context.WriteHtmlText("<span id=\"span_" + Enc(internalName) + "\" class=\"Readonly" + Enc(cls) + "\" style=\"white-space:pre-wrap;" + Enc(st.TrimStart(';')) + "\">" + HttpUtility.HtmlEncode(value ?? "") + "</span>");
+            context.WriteHtmlText("<span id=\"span_" + Enc(internalName) + "\" class=\"Readonly" + Enc(cls) + "\"" + StyleAttr("white-space:pre-wrap;" + style, visible) + ">" + HttpUtility.HtmlEncode(value ?? "") + "</span>");
             if (sendHidden) gx_hidden_field(context, internalName, value);
          }
       }
