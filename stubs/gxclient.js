@@ -1,8 +1,9 @@
 /* The one client script of FacturaElectronica_BC (served under the name the page loads first,
    gxgral.js). It shows the page (the body starts with opacity 0), draws every grid from its
    "...ContainerData" hidden field (JSON of GXWebGrid.ToJavascriptSource, see stubs/WebControls.cs)
-   into its "...ContainerDiv", and makes each element with data-gx-evt post that event name in
-   _EventName. The gx functions named in the page's markup are no-ops. */
+   into its "...ContainerDiv", gives each stored row a checkbox (update mode) that marks it for deletion,
+   and makes each element with data-gx-evt post that event name in _EventName (Cancelar posts
+   nothing: it opens the page anew). The gx functions named in the page's markup are no-ops. */
 (function () {
   if (window.gx) return;
   function nop() {}
@@ -48,6 +49,21 @@
       if (parentMod) parentMod();
     };
   }
+  // In update mode (the hidden Mode field; not the viewer), a stored row (nRcdExists_ not 0) gets
+  // a checkbox "Eliminar" that sets its nRcdDeleted_ field and, as an edit does, marks the row
+  // and its line modified (a line's nested rows are processed only when it is). A row's key cells
+  // are read-only then, and a phone row has no other cell.
+  function deleter(parent, row, mod) {
+    var h = {}, mode = document.getElementsByName('Mode')[0];
+    row.hidden.forEach(function (x) { h[x[0].replace(/_.*$/, '')] = x; });
+    if (!h.nRcdExists || h.nRcdExists[1] == 0 || !mode || mode.value != 'UPD') return;
+    var l = add(parent, 'label', 'TextBlock'), b = add(l, 'input');
+    l.title = 'Eliminar';
+    add(l, 'span', null, 'Eliminar');
+    b.type = 'checkbox';
+    b.checked = h.nRcdDeleted[1] != 0;
+    b.onchange = function () { gx.fn.setControlValue(h.nRcdDeleted[0], b.checked ? 1 : 0); mod(); };
+  }
   // An edit cell: an input named as the server reads it, or, when disabled, its text and the
   // value in a hidden input.
   function cell(td, c, mod) {
@@ -77,6 +93,7 @@
       r.cells.forEach(function (c) { cell(tr.insertCell(-1), c, mod); });
       var td = tr.cells[0] || tr.insertCell(-1);
       r.hidden.forEach(function (h) { hidden(td, h[0], h[1]); });
+      deleter(tr.insertCell(-1), r, mod);
     });
   }
 
@@ -104,6 +121,7 @@
         }
       });
       r.hidden.forEach(function (h) { hidden(div, h[0], h[1]); });
+      deleter(t.insertRow(-1).insertCell(-1), r, mod);
     });
   }
 
@@ -119,6 +137,7 @@
       var b = e.target.closest && e.target.closest('[data-gx-evt]');
       if (!b) return;
       e.preventDefault();
+      if (b.getAttribute('data-gx-evt') == 'ECANCEL.') return location.assign(location.pathname);
       var form = document.getElementById('MAINFORM');
       form.elements._EventName.value = b.getAttribute('data-gx-evt');
       form.submit();
