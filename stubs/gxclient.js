@@ -54,9 +54,9 @@
   // and its line modified (a line's nested rows are processed only when it is). A row's key cells
   // are read-only then, and a phone row has no other cell.
   function deleter(parent, row, mod) {
-    var h = {}, mode = document.getElementsByName('Mode')[0];
+    var h = {};
     row.hidden.forEach(function (x) { h[x[0].replace(/_.*$/, '')] = x; });
-    if (!h.nRcdExists || h.nRcdExists[1] == 0 || !mode || mode.value != 'UPD') return;
+    if (h.nRcdExists[1] == 0 || document.getElementsByName('Mode')[0].value != 'UPD') return;
     var l = add(parent, 'label', 'TextBlock'), b = add(l, 'input');
     l.title = 'Eliminar';
     add(l, 'span', null, 'Eliminar');
