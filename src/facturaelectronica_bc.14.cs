@@ -625,7 +625,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd014( )
       {
-         pr_default.close(17);
+         pr_default.close(52);
       }
 
       protected void AfterConfirm014( )
