@@ -296,7 +296,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd019( )
       {
-         pr_default.close(7);
+         pr_default.close(82);
       }
 
       protected void AfterConfirm019( )
@@ -760,7 +760,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0110( )
       {
-         pr_default.close(5);
+         pr_default.close(88);
       }
 
       protected void AfterConfirm0110( )
