@@ -365,8 +365,8 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0111( )
 		{
-			// Closes cursor 3 (the primary-key read), not cursor 94 opened by ScanStart0111.
-			pr_default.close(3);
+			// Closes cursor 94 opened by ScanStart0111.
+			pr_default.close(94);
 		}
 
 		protected void AfterConfirm0111( )
@@ -802,8 +802,8 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0112( )
 		{
-			// Closes cursor 1 (the primary-key read) rather than scan cursor 100.
-			pr_default.close(1);
+			// Closes scan cursor 100 opened by ScanStart0112.
+			pr_default.close(100);
 		}
 
 		protected void AfterConfirm0112( )
