@@ -586,6 +586,7 @@ namespace GeneXus.Programs {
 		}
 		protected void ScanEnd011( )
 		{
+			pr_default.close(35);
 		}
 		protected void AfterConfirm011( )
 		{

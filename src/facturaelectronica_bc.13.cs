@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd012( )
       {
-         pr_default.close(21);
+         pr_default.close(40);
       }
 
       protected void AfterConfirm012( )
@@ -599,7 +599,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0122( )
       {
-         pr_default.close(19);
+         pr_default.close(46);
       }
 
       protected void AfterConfirm0122( )

@@ -302,8 +302,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0125( )
       {
-         // Closes cursor 11, not the scan cursor 70.
-         pr_default.close(11);
+         pr_default.close(70);
       }
 
       protected void AfterConfirm0125( )
@@ -740,8 +739,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0126( )
       {
-         // Closes cursor 9, not the scan cursor 76.
-         pr_default.close(9);
+         pr_default.close(76);
       }
 
       protected void AfterConfirm0126( )

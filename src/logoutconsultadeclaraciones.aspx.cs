@@ -436,7 +436,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0123( )
 		{
-			pr_default.close(15);
+			pr_default.close(58);
 		}
 
 		protected void AfterConfirm0123( )
@@ -835,7 +835,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0124( )
 		{
-			pr_default.close(13);
+			pr_default.close(64);
 		}
 
 		protected void AfterConfirm0124( )
