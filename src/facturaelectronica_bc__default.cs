@@ -1,5 +1,5 @@
 // The cursors of facturaelectronica_bc (PostgreSQL, schema in db/schema.sql). Position N is cursor
-// T0001(N+2), in the order of the provider table in facturaelectronica_bc.36.cs. Parameters are
+// T0001(N+2), in the order of the provider table in facturaelectronica_bc.Initialize.cs. Parameters are
 // positional ($1, $2 …) in the order the callers pass them, the null flags not counted; select lists
 // follow the order of that position's buffers.
 using System.Linq;
