@@ -1,4 +1,4 @@
-// One test per job of PLAN.md "The jobs", each driven through the handler as the host does.
+// One test per job of the program, each driven through the handler as the host does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
