@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
                RcdFound1 = 1;
             }
          }
-         pr_default.close(23);
+         pr_default.close(28);
       }
 
       protected void move_previous( )
